@@ -1,0 +1,17 @@
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_membership;
+using Substrate.NetApi;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Meta.Storage;
+using Substrate.NetApi.Model.Types;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
+{
+    /// <summary>
+    /// >> AdvisoryCommitteeMembershipConstants
+    /// </summary>
+    public sealed class AdvisoryCommitteeMembershipConstants
+    {
+    }
+}

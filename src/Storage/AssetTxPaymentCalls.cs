@@ -1,0 +1,15 @@
+using Substrate.NetApi;
+using Substrate.NetApi.Model.Extrinsics;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
+{
+    /// <summary>
+    /// >> AssetTxPaymentCalls
+    /// </summary>
+    public sealed class AssetTxPaymentCalls
+    {
+    }
+}

@@ -1,0 +1,30 @@
+using Substrate.NetApi;
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Extrinsics;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Types;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+using Substrate.NetApi.Model.Types.Metadata.V14;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Types.Base;
+    
+    
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
+{
+    /// <summary>
+    /// >> Errors
+    /// </summary>
+    public enum DmpQueueErrors
+    {
+        
+        /// <summary>
+        /// >> Unknown
+        /// </summary>
+        Unknown = 0,
+        
+        /// <summary>
+        /// >> OverLimit
+        /// </summary>
+        OverLimit = 1,
+    }
+}

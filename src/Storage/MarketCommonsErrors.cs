@@ -1,0 +1,45 @@
+using Substrate.NetApi;
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Extrinsics;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Types;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+using Substrate.NetApi.Model.Types.Metadata.V14;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Types.Base;
+    
+    
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
+{
+    /// <summary>
+    /// >> Errors
+    /// </summary>
+    public enum MarketCommonsErrors
+    {
+        
+        /// <summary>
+        /// >> MarketDoesNotExist
+        /// </summary>
+        MarketDoesNotExist = 0,
+        
+        /// <summary>
+        /// >> MarketPoolDoesNotExist
+        /// </summary>
+        MarketPoolDoesNotExist = 1,
+        
+        /// <summary>
+        /// >> NoMarketHasBeenCreated
+        /// </summary>
+        NoMarketHasBeenCreated = 2,
+        
+        /// <summary>
+        /// >> NoReport
+        /// </summary>
+        NoReport = 3,
+        
+        /// <summary>
+        /// >> PoolAlreadyExists
+        /// </summary>
+        PoolAlreadyExists = 4,
+    }
+}

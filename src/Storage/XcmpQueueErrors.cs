@@ -1,0 +1,45 @@
+using Substrate.NetApi;
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Extrinsics;
+using Substrate.NetApi.Model.Meta;
+using Substrate.NetApi.Model.Types;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Primitive;
+using Substrate.NetApi.Model.Types.Metadata.V14;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Types.Base;
+    
+    
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
+{
+    /// <summary>
+    /// >> Errors
+    /// </summary>
+    public enum XcmpQueueErrors
+    {
+        
+        /// <summary>
+        /// >> FailedToSend
+        /// </summary>
+        FailedToSend = 0,
+        
+        /// <summary>
+        /// >> BadXcmOrigin
+        /// </summary>
+        BadXcmOrigin = 1,
+        
+        /// <summary>
+        /// >> BadXcm
+        /// </summary>
+        BadXcm = 2,
+        
+        /// <summary>
+        /// >> BadOverweightIndex
+        /// </summary>
+        BadOverweightIndex = 3,
+        
+        /// <summary>
+        /// >> WeightOverLimit
+        /// </summary>
+        WeightOverLimit = 4,
+    }
+}
