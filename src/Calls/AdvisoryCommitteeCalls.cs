@@ -1,17 +1,13 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Schnorrkel.Keys;
 using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
-using Substrate.NetApi.Model.Types.Metadata.V15;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.Modules;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -92,7 +88,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
         ///  - DB Weight (※ According the right hand side of a dispatch call `proposal`)
         ///  # </weight>
         /// </summary>
-        public static Substrate.NetApi.Model.Extrinsics.Method Execute(Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall proposal, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> length_bound)
+        public static Substrate.NetApi.Model.Extrinsics.Method Execute(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall proposal, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> length_bound)
         {
             var args = new List<byte>();
             // proposal is a complete encoded runtime call nested inside this call's arguments.
@@ -134,7 +130,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
         ///    - 1 event
         ///   # </weight>
         /// </summary>
-        public static Substrate.NetApi.Model.Extrinsics.Method Propose(Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> threshold, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall proposal, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> length_bound)
+        public static Substrate.NetApi.Model.Extrinsics.Method Propose(Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> threshold, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall proposal, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> length_bound)
         {
             var args = new List<byte>();
             // threshold comes first and is compact-encoded. Values below 2 mean the proposal is

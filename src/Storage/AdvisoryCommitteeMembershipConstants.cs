@@ -1,7 +1,7 @@
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_membership;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;

@@ -1,18 +1,15 @@
 using Newtonsoft.Json;
-using Schnorrkel.Keys;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
-using Substrate.NetApi.Model.Types.Metadata.V15;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.Modules;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Hasher = Substrate.NetApi.Model.Meta.Storage.Hasher;
 
 namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
 {
@@ -40,7 +37,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // The Identity hasher appends the key's encoded bytes unchanged. The storage key is
             // therefore the item prefix followed by the 32 raw H256 bytes.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("AdvisoryCommittee", "ProposalOf"), new Tuple<Hasher[], Type, Type>(new Hasher[] {
-                        Hasher.Identity}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall)));
+                        Hasher.Identity}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("AdvisoryCommittee", "Voting"), new Tuple<Hasher[], Type, Type>(new Hasher[] {
                         Hasher.Identity}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_collective.Votes)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("AdvisoryCommittee", "ProposalCount"), new Tuple<Hasher[], Type, Type>(null, null, typeof(Substrate.NetApi.Model.Types.Primitive.U32)));
@@ -107,12 +104,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> ProposalOf
         ///  Actual proposal for a given hash, if it's current.
         /// </summary>
-        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall> ProposalOf(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 key, string blockhash, System.Threading.CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall> ProposalOf(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 key, string blockhash, System.Threading.CancellationToken token)
         {
             string parameters = AdvisoryCommitteeStorage.ProposalOfParams(key);
             // Only proposals that are still current have an entry, so a hash that has been closed
             // or disapproved is no longer found here.
-            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall>(parameters, blockhash, token);
         }
         
         /// <summary>

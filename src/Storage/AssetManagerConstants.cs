@@ -1,6 +1,6 @@
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -17,9 +17,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> NativeCurrencyIdConstant
         /// The native currency identifier.
         /// </summary>
-        public Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset GetNativeCurrencyId()
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset GetNativeCurrencyId()
         {
-            var result = new Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset();
+            var result = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset();
             // The constant is stored in its SCALE encoding. A single byte holds only the enum
             // variant index, here 4, with no payload after it.
             result.Create("0x04");

@@ -1,6 +1,6 @@
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.orml_traits.asset_registry;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.types;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.types;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
@@ -26,7 +26,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  * `metadata`: asset's metadata
         ///  * `asset_id`: if `None`, a new asset is allocated
         /// </summary>
-        public static Method RegisterAsset(Zeitgeist.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata metadata, BaseOpt<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset> asset_id)
+        public static Method RegisterAsset(Substrate.Solvizo.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata metadata, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset> asset_id)
         {
             List<byte> byteArray = new List<byte>();
             // Arguments are joined in SCALE form with no separators or lengths between them. The
@@ -55,7 +55,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  * `existential_deposit`: if `Some(_)`, new ED
         ///  * `additional`: if `Some(_)`, new additional data
         /// </summary>
-        public static Method UpdateAsset(Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset asset_id, BaseOpt<U32> decimals, BaseOpt<BaseVec<U8>> name, BaseOpt<BaseVec<U8>> symbol, BaseOpt<U128> existential_deposit, BaseOpt<BaseOpt<Zeitgeist.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation>> location, BaseOpt<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.types.CustomMetadata> additional)
+        public static Method UpdateAsset(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_id, BaseOpt<U32> decimals, BaseOpt<BaseVec<U8>> name, BaseOpt<BaseVec<U8>> symbol, BaseOpt<U128> existential_deposit, BaseOpt<BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation>> location, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.types.CustomMetadata> additional)
         {
             List<byte> byteArray = new List<byte>();
             byteArray.AddRange(asset_id.Encode());

@@ -1,9 +1,9 @@
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.orml_traits.asset_registry;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.multilocation;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -43,7 +43,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> MetadataParams
         ///  Maps an assetId to Asset metadata.
         /// </summary>
-        public static string MetadataParams(Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset key)
+        public static string MetadataParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset key)
         {
             // The key is twox128 of the pallet name, then twox128 of the item name, then the
             // Twox64Concat part. That part is an 8-byte hash followed by the encoded asset itself,
@@ -66,18 +66,18 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> Metadata
         ///  Maps an assetId to Asset metadata.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata> Metadata(Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata> Metadata(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset key, string blockhash, CancellationToken token)
         {
             string parameters = AssetRegistryStorage.MetadataParams(key);
             // The value is read from the state of the block named by blockhash.
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.orml_traits.asset_registry.AssetMetadata>(parameters, blockhash, token);
         }
         
         /// <summary>
         /// >> LocationToAssetIdParams
         ///  Maps a location to an assetId.
         /// </summary>
-        public static string LocationToAssetIdParams(Zeitgeist.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation key)
+        public static string LocationToAssetIdParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation key)
         {
             // The layout is the same as for Metadata, but the hashed and appended part is the
             // encoded location. Keys in this map therefore grow with the size of the location.
@@ -98,10 +98,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> LocationToAssetId
         ///  Maps a location to an assetId.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset> LocationToAssetId(Zeitgeist.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset> LocationToAssetId(Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation key, string blockhash, CancellationToken token)
         {
             string parameters = AssetRegistryStorage.LocationToAssetIdParams(key);
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset>(parameters, blockhash, token);
         }
         
         /// <summary>
@@ -128,10 +128,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> LastAssetId
         ///  The last allocated asset. Necessary for counter implementation.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset> LastAssetId(string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset> LastAssetId(string blockhash, CancellationToken token)
         {
             string parameters = AssetRegistryStorage.LastAssetIdParams();
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset>(parameters, blockhash, token);
         }
     }
 }

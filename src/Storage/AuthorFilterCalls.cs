@@ -2,7 +2,7 @@ using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_author_slot_filter.
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -20,7 +20,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> set_eligible
         /// Update the eligible count. Intended to be called by governance.
         /// </summary>
-        public static Method SetEligible(Zeitgeist.NET.NetApiExt.Generated.Model.pallet_author_slot_filter.num.NonZeroU32 @new)
+        public static Method SetEligible(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_author_slot_filter.num.NonZeroU32 @new)
         {
             List<byte> byteArray = new List<byte>();
             // The argument is encoded as-is with no check of its own. Pallet index 112 and call

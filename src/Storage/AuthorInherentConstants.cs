@@ -1,6 +1,6 @@
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;

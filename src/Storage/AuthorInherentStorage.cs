@@ -1,7 +1,7 @@
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -55,11 +55,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> Author
         ///  Author of current block.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32> Author(string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32> Author(string blockhash, CancellationToken token)
         {
             string parameters = AuthorInherentStorage.AuthorParams();
             // The author is read from the state of the block named by blockhash.
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32>(parameters, blockhash, token);
         }
         
         /// <summary>

@@ -2,7 +2,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.TypeConverters;
 using System.Collections.Generic;
 
 
@@ -20,7 +19,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> add_association
         /// Param0: nimbus_primitives.nimbus_crypto.Public
         /// </summary>
-        public static Method AddAssociation(Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public nimbus_id)
+        public static Method AddAssociation(Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public nimbus_id)
         {
             // Arguments are appended in declared order; the runtime decodes them positionally, so
             // reordering or skipping any of them makes the call undecodable.
@@ -37,7 +36,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: nimbus_primitives.nimbus_crypto.Public
         /// Param1: nimbus_primitives.nimbus_crypto.Public
         /// </summary>
-        public static Method UpdateAssociation(Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public old_nimbus_id, Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public new_nimbus_id)
+        public static Method UpdateAssociation(Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public old_nimbus_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public new_nimbus_id)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(old_nimbus_id.Encode());
@@ -51,7 +50,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> clear_association
         /// Param0: nimbus_primitives.nimbus_crypto.Public
         /// </summary>
-        public static Method ClearAssociation(Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public nimbus_id)
+        public static Method ClearAssociation(Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public nimbus_id)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(nimbus_id.Encode());

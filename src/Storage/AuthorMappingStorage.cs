@@ -3,7 +3,7 @@ using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_author_mapping.pall
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -44,7 +44,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  We maintain a mapping from the NimbusIds used in the consensus layer
         ///  to the AccountIds runtime.
         /// </summary>
-        public static string MappingWithDepositParams(Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public key)
+        public static string MappingWithDepositParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public key)
         {
             // The key is twox128 of the pallet name, then twox128 of the item name, then the
             // blake2_128 hash of the encoded Public, then the Public bytes.
@@ -67,10 +67,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  We maintain a mapping from the NimbusIds used in the consensus layer
         ///  to the AccountIds runtime.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.pallet_author_mapping.pallet.RegistrationInfo> MappingWithDeposit(Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_author_mapping.pallet.RegistrationInfo> MappingWithDeposit(Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public key, string blockhash, CancellationToken token)
         {
             string parameters = AuthorMappingStorage.MappingWithDepositParams(key);
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.pallet_author_mapping.pallet.RegistrationInfo>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_author_mapping.pallet.RegistrationInfo>(parameters, blockhash, token);
         }
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  We also maintain a lookup from author id to NimbusId
         ///  This might be one to many
         /// </summary>
-        public static string NimbusLookupParams(Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32 key)
+        public static string NimbusLookupParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32 key)
         {
             // Worked size: 16 + 16 bytes for the two names, 16 for the hash and 32 for the
             // AccountId32, 80 bytes in all.
@@ -101,12 +101,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  We also maintain a lookup from author id to NimbusId
         ///  This might be one to many
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public> NimbusLookup(Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32 key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public> NimbusLookup(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32 key, string blockhash, CancellationToken token)
         {
             string parameters = AuthorMappingStorage.NimbusLookupParams(key);
             // The summary says the relation may be one to many, but this item yields a single
             // Public per account.
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.nimbus_primitives.nimbus_crypto.Public>(parameters, blockhash, token);
         }
     }
 }

@@ -1,4 +1,4 @@
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
@@ -24,7 +24,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  `market_id`: The identifier of the corresponding market.
         ///  `outcome`: The outcome that the handler authorized.
         /// </summary>
-        public static Method AuthorizeMarketOutcome(Substrate.NetApi.Model.Types.Primitive.U128 market_id, Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report.EnumOutcomeReport outcome)
+        public static Method AuthorizeMarketOutcome(Substrate.NetApi.Model.Types.Primitive.U128 market_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report.EnumOutcomeReport outcome)
         {
             List<byte> byteArray = new List<byte>();
             // market_id is a fixed 16-byte little-endian U128, not compact. The encoded outcome

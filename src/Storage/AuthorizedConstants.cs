@@ -1,7 +1,7 @@
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -39,9 +39,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  A new account can be put in place via an on_runtime_upgrade if needed. Alternatively, pallet_balances'
         ///  ExistentialDeposit::get() can be fiddled with, though this is brittle as it requires an account prefix migration.
         /// </summary>
-        public Zeitgeist.NET.NetApiExt.Generated.Model.frame_support.PalletId PalletId()
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId PalletId()
         {
-            var result = new Zeitgeist.NET.NetApiExt.Generated.Model.frame_support.PalletId();
+            var result = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId();
             // These are eight raw bytes with no length prefix. Changing them changes the account
             // id derived from them, which holds the pallet's funds.
             result.Create("0x7A67652F61747A64");

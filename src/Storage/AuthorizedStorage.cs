@@ -1,7 +1,7 @@
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.market;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.market;
 using Substrate.NetApi;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Meta.Storage;
+using static Substrate.NetApi.Model.Meta.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
@@ -58,10 +58,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> AuthorizedOutcomeReports
         ///  Maps the market id to `OutcomeReport`.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.market.AuthorityReport> AuthorizedOutcomeReports(Substrate.NetApi.Model.Types.Primitive.U128 key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.market.AuthorityReport> AuthorizedOutcomeReports(Substrate.NetApi.Model.Types.Primitive.U128 key, string blockhash, CancellationToken token)
         {
             string parameters = AuthorizedStorage.AuthorizedOutcomeReportsParams(key);
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.market.AuthorityReport>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.market.AuthorityReport>(parameters, blockhash, token);
         }
     }
 }

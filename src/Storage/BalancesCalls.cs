@@ -2,7 +2,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.TypeConverters;
 using System.Collections.Generic;
 
 
@@ -21,7 +20,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: sp_runtime.multiaddress.MultiAddress
         /// Param1: Compact&lt;U128&gt;
         /// </summary>
-        public static Method Transfer(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
+        public static Method Transfer(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(dest.Encode());
@@ -37,7 +36,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param1: Compact&lt;U128&gt;
         /// Param2: Compact&lt;U128&gt;
         /// </summary>
-        public static Method SetBalance(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress who, BaseCom<U128> new_free, BaseCom<U128> new_reserved)
+        public static Method SetBalance(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress who, BaseCom<U128> new_free, BaseCom<U128> new_reserved)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(who.Encode());
@@ -54,7 +53,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param1: sp_runtime.multiaddress.MultiAddress
         /// Param2: Compact&lt;U128&gt;
         /// </summary>
-        public static Method ForceTransfer(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress source, Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
+        public static Method ForceTransfer(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress source, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
         {
             List<byte> bytes = new List<byte>();
             // Source is encoded before destination. Both are the same type, so the order cannot be
@@ -70,7 +69,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: sp_runtime.multiaddress.MultiAddress
         /// Param1: Compact&lt;U128&gt;
         /// </summary>
-        public static Method TransferKeepAlive(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
+        public static Method TransferKeepAlive(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, BaseCom<U128> value)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(dest.Encode());
@@ -83,7 +82,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: sp_runtime.multiaddress.MultiAddress
         /// Param1: Bool
         /// </summary>
-        public static Method TransferAll(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, Bool keep_alive)
+        public static Method TransferAll(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress dest, Bool keep_alive)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(dest.Encode());
@@ -97,7 +96,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: sp_runtime.multiaddress.MultiAddress
         /// Param1: U128
         /// </summary>
-        public static Method ForceUnreserve(Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress who, U128 amount)
+        public static Method ForceUnreserve(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress who, U128 amount)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(who.Encode());

@@ -2,7 +2,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.TypeConverters;
 using System.Collections.Generic;
 
 
@@ -50,7 +49,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param1: sp_runtime.multiaddress.MultiAddress
         /// Param2: Compact&lt;U128&gt;
         /// </summary>
-        public static Method ProposeCurator(BaseCom<U32> bounty_id, Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress curator, BaseCom<U128> fee)
+        public static Method ProposeCurator(BaseCom<U32> bounty_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress curator, BaseCom<U128> fee)
         {
             List<byte> bytes = new List<byte>();
             // The encoding order is id, then curator address, then compact fee. The runtime
@@ -90,7 +89,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Param0: Compact&lt;U32&gt;
         /// Param1: sp_runtime.multiaddress.MultiAddress
         /// </summary>
-        public static Method AwardBounty(BaseCom<U32> bounty_id, Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress beneficiary)
+        public static Method AwardBounty(BaseCom<U32> bounty_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress beneficiary)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(bounty_id.Encode());

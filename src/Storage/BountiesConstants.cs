@@ -1,7 +1,6 @@
 namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
 {
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_bounties;
-    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_btree_set;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Storage;
     using Substrate.NetApi;
@@ -9,8 +8,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Struct;
-    using Substrate.NetApi.Model.Types.StringEnum;
 
     /// <summary>
     /// >> BountiesConstants

@@ -29,11 +29,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Twox64Concat appends the raw key after its hash, which lets the U32 bounty index be
             // recovered from a full storage key when entries are enumerated.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Bounties", "Bounties"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                            Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(U32), typeof(Zeitgeist.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty)));
+                            Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(U32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Bounties", "BountyDescriptions"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                            Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(U32), typeof(Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14)));
+                            Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(U32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14)));
             // Approvals is a single plain value holding the whole bounded list, so it has no key.
-            this._client.StorageKeyDict.Add(new Tuple<string, string>("Bounties", "BountyApprovals"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11)));
+            this._client.StorageKeyDict.Add(new Tuple<string, string>("Bounties", "BountyApprovals"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11)));
         }
         
         /// <summary>
@@ -97,12 +97,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> Bounties
         /// Bounties that have been made.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty> Bounties(U32 key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty> Bounties(U32 key, string blockhash, CancellationToken token)
         {
             // A key at or above BountyCount, or one whose bounty has been removed, has no stored
             // entry. In that case the result depends on how GetStorageAsync handles missing data.
             string parameters = BountiesParams(key);
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_bounties.Bounty>(parameters, blockhash, token);
         }
         
         /// <summary>
@@ -133,12 +133,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> BountyDescriptions
         /// The description of each bounty.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14> BountyDescriptions(U32 key, string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14> BountyDescriptions(U32 key, string blockhash, CancellationToken token)
         {
             string parameters = BountyDescriptionsParams(key);
             // The description comes back as a BoundedVecT14, so its length is capped by the type
             // bound and not by this client.
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT14>(parameters, blockhash, token);
         }
         
         /// <summary>
@@ -163,12 +163,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> BountyApprovals
         /// Bounty indices that have been approved but not yet funded.
         /// </summary>
-        public async Task<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11> BountyApprovals(string blockhash, CancellationToken token)
+        public async Task<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11> BountyApprovals(string blockhash, CancellationToken token)
         {
             string parameters = BountyApprovalsParams();
             // The list only holds indices that are approved but not yet funded, so an index can be
             // absent here while still existing in Bounties.
-            return await _client.GetStorageAsync<Zeitgeist.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11>(parameters, blockhash, token);
+            return await _client.GetStorageAsync<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT11>(parameters, blockhash, token);
         }
     }
 }

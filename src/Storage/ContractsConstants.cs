@@ -5,8 +5,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Struct;
-    using Substrate.NetApi.Model.Types.StringEnum;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_contracts.schedule;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2;
 

@@ -16,8 +16,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Struct;
-    using Substrate.NetApi.Model.Types.StringEnum;
 
     /// <summary>
     /// >> ContractsStorage

@@ -11,7 +11,7 @@ using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

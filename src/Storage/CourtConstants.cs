@@ -2,7 +2,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
 {
     using System.Numerics;
     using Substrate.NetApi;
-    using Substrate.NetApi.Exceptions;
     using Substrate.NetApi.Model.Extrinsics;
     using Substrate.NetApi.Model.Meta;
     using Substrate.NetApi.Model.Types;

@@ -1,5 +1,4 @@
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.commons.types;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_balances.pallet;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.types;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_timestamp.pallet;

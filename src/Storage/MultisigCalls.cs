@@ -20,7 +20,6 @@ using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_arithmetic.per_things;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.commons.types;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.types;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime;
 using Substrate.NetApi.Model.Extrinsics;

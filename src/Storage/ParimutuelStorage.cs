@@ -8,7 +8,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Metadata.V14;
     using Substrate.NetApi.Model.Types.Primitive;
-    using Substrate.NetApi.Model.Types.Value;
     using Substrate.Solvizo.NET.NetApiExt.Generated;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types;
     

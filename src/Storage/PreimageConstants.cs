@@ -2,7 +2,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
 {
     using System.Linq.Expressions;
     using Substrate.NetApi.Model.Meta;
-    using Substrate.NetApi.Model.Rpc;
     using Substrate.NetApi.Model.Types;
     
     

@@ -5,8 +5,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.NetApi.Model.Types.Primitive;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress;
-    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type;
-    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime;
+    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type;
+    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime;
     using System.Collections.Generic;
     using System.Linq;
 
@@ -26,9 +26,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// # </weight>
         /// </summary>
         /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType></param>
-        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall</param>
-        public static Substrate.NetApi.Model.Extrinsics.Method Proxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall call)
+        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
+        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
+        public static Substrate.NetApi.Model.Extrinsics.Method Proxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall call)
         {
             var parameters = new List<byte>();
             // Arguments are concatenated in declaration order with no separators or names, so the
@@ -54,9 +54,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// # </weight>
         /// </summary>
         /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
-        public static Substrate.NetApi.Model.Extrinsics.Method AddProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
+        public static Substrate.NetApi.Model.Extrinsics.Method AddProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
         {
             var parameters = new List<byte>();
             parameters.AddRange(@delegate.Encode());
@@ -77,9 +77,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// # </weight>
         /// </summary>
         /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
-        public static Substrate.NetApi.Model.Extrinsics.Method RemoveProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
+        public static Substrate.NetApi.Model.Extrinsics.Method RemoveProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
         {
             var parameters = new List<byte>();
             parameters.AddRange(@delegate.Encode());
@@ -116,10 +116,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
         /// <param name="index">U16</param>
-        public static Substrate.NetApi.Model.Extrinsics.Method CreatePure(Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay, Substrate.NetApi.Model.Types.Primitive.U16 index)
+        public static Substrate.NetApi.Model.Extrinsics.Method CreatePure(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay, Substrate.NetApi.Model.Types.Primitive.U16 index)
         {
             var parameters = new List<byte>();
             parameters.AddRange(proxy_type.Encode());
@@ -141,11 +141,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// # </weight>
         /// </summary>
         /// <param name="spawner">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="index">U16</param>
         /// <param name="height">BaseCom<U64></param>
         /// <param name="ext_index">BaseCom<U32></param>
-        public static Substrate.NetApi.Model.Extrinsics.Method KillPure(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress spawner, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U16 index, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U64> height, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> ext_index)
+        public static Substrate.NetApi.Model.Extrinsics.Method KillPure(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress spawner, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U16 index, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U64> height, Substrate.NetApi.Model.Types.Base.BaseCom<Substrate.NetApi.Model.Types.Primitive.U32> ext_index)
         {
             var parameters = new List<byte>();
             parameters.AddRange(spawner.Encode());
@@ -216,9 +216,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
         /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType></param>
-        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall</param>
-        public static Substrate.NetApi.Model.Extrinsics.Method ProxyAnnounced(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime.EnumRuntimeCall call)
+        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
+        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
+        public static Substrate.NetApi.Model.Extrinsics.Method ProxyAnnounced(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall call)
         {
             var parameters = new List<byte>();
             // Delegate comes before real here. Both are MultiAddress values and encode alike, so a

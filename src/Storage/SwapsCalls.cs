@@ -66,7 +66,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method PoolExitWithExactAssetAmount(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> asset_amount, BaseCom<U128> max_pool_amount)
+        public static Method PoolExitWithExactAssetAmount(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> asset_amount, BaseCom<U128> max_pool_amount)
         {
             // The asset is placed between the pool id and the amounts. This differs from PoolExit,
             // so keep the positions exactly as written for this call.
@@ -113,7 +113,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method PoolExitWithExactPoolAmount(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> pool_amount, BaseCom<U128> min_asset_amount)
+        public static Method PoolExitWithExactPoolAmount(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> pool_amount, BaseCom<U128> min_asset_amount)
         {
             // This call has the same byte layout as PoolExitWithExactAssetAmount: pool id, asset,
             // then two compact amounts. Only the call index and the meaning of the amounts differ,
@@ -198,7 +198,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method PoolJoinWithExactAssetAmount(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseCom<U128> asset_amount, BaseCom<U128> min_pool_amount)
+        public static Method PoolJoinWithExactAssetAmount(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseCom<U128> asset_amount, BaseCom<U128> min_pool_amount)
         {
             // The last argument is a minimum number of pool shares to receive, not a price. It
             // sits in the same position that holds a maximum asset amount in
@@ -247,7 +247,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method PoolJoinWithExactPoolAmount(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> pool_amount, BaseCom<U128> max_asset_amount)
+        public static Method PoolJoinWithExactPoolAmount(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset, BaseCom<U128> pool_amount, BaseCom<U128> max_asset_amount)
         {
             // The byte layout is the same as in PoolJoinWithExactAssetAmount, and only call index
             // 8 tells the two apart. Choosing the wrong method would turn a maximum into a
@@ -296,7 +296,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method SwapExactAmountIn(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseCom<U128> asset_amount_in, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_out, BaseOpt<U128> min_asset_amount_out, BaseOpt<U128> max_price)
+        public static Method SwapExactAmountIn(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseCom<U128> asset_amount_in, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_out, BaseOpt<U128> min_asset_amount_out, BaseOpt<U128> max_price)
         {
             // Arguments are written in this order: pool id, input asset, input amount, output
             // asset, and then the two optional limits.
@@ -349,7 +349,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///  
         ///  
         /// </summary>
-        public static Method SwapExactAmountOut(BaseCom<U128> pool_id, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseOpt<U128> max_asset_amount_in, Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_out, BaseCom<U128> asset_amount_out, BaseOpt<U128> max_price)
+        public static Method SwapExactAmountOut(BaseCom<U128> pool_id, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_in, BaseOpt<U128> max_asset_amount_in, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset asset_out, BaseCom<U128> asset_amount_out, BaseOpt<U128> max_price)
         {
             // Here the optional value is the maximum input. The exact output amount is a compact.
             // This is the reverse of SwapExactAmountIn, where the input amount is compact and the

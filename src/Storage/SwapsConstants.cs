@@ -116,9 +116,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// <summary>
         ///  The the module id, used for deriving the account Id.
         /// </summary>
-        public Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId PalletId()
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId PalletId()
         {
-            Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId result = new Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId();
+            Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId result = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.PalletId();
             // The identifier is a fixed 8 bytes. The module's account id is derived from these
             // bytes, so changing them points to a different account.
             result.Create("0x7A67652F73776170");

@@ -35,7 +35,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             this._client = client;
             // Account is a map keyed by AccountId32 with Blake2_128Concat, so the key bytes follow
             // the hash and the account id can be recovered from a full storage key.
-            this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "Account"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (new [] { Substrate.NetApi.Model.Meta.Storage.Hasher.Blake2_128Concat }, typeof(AccountId32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_system.AccountInfo)));
+            this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "Account"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (new [] { Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat }, typeof(AccountId32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_system.AccountInfo)));
             // Plain items register null hashers and a null key type; only the value type is needed
             // to decode them.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "ExtrinsicCount"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (null, null, typeof(U32)));
@@ -56,7 +56,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "EventCount"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (null, null, typeof(U32)));
             // EventTopics maps a topic hash to (block number, event index) pairs, with U64
             // matching the block number type used by Number and BlockHash.
-            this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "EventTopics"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (new [] { Substrate.NetApi.Model.Meta.Storage.Hasher.Blake2_128Concat }, typeof(H256), typeof(BaseVec<BaseTuple<U64, U32>>)));
+            this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "EventTopics"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (new [] { Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat }, typeof(H256), typeof(BaseVec<BaseTuple<U64, U32>>)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "LastRuntimeUpgrade"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (null, null, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_system.LastRuntimeUpgradeInfo)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "UpgradedToU32RefCount"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (null, null, typeof(Bool)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("System", "UpgradedToTripleRefCount"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type> (null, null, typeof(Bool)));
@@ -74,7 +74,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // The hasher passed here must match the one registered in the constructor, or keys
             // built by this method will not decode against the dictionary entry.
-            return RequestGenerator.GetStorage("System", "Account", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {Substrate.NetApi.Model.Meta.Storage.Hasher.Blake2_128Concat}, new Substrate.NetApi.Model.Types.IType[] {key});
+            return RequestGenerator.GetStorage("System", "Account", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, new Substrate.NetApi.Model.Types.IType[] {key});
         }
         
         /// <summary>
@@ -437,7 +437,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // The topic hash is hashed with Blake2_128Concat, so each topic has a fixed,
             // predictable storage key that can be watched for changes.
-            return RequestGenerator.GetStorage("System", "EventTopics", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {Substrate.NetApi.Model.Meta.Storage.Hasher.Blake2_128Concat}, new Substrate.NetApi.Model.Types.IType[] {key});
+            return RequestGenerator.GetStorage("System", "EventTopics", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, new Substrate.NetApi.Model.Types.IType[] {key});
         }
         
         /// <summary>

@@ -5,7 +5,7 @@ using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Primitive;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_runtime;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime;
 
 
 namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage

@@ -2,12 +2,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
 {
     using System.Collections.Generic;
     using System.Linq;
-    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset;
+    using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm;
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3;
     using Substrate.NetApi;
     using Substrate.NetApi.Attributes;
-    using Substrate.NetApi.Extensions;
     using Substrate.NetApi.Model.Extrinsics;
     using Substrate.NetApi.Model.Meta;
     using Substrate.NetApi.Model.Types;
@@ -22,11 +21,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// <summary>
         ///>See [`Pallet::transfer`].
         ///> </summary>
-        ///> <param name="currency_id">zeitgeist_primitives.asset.Asset</param>
+        ///> <param name="currency_id">solvizo_primitives.asset.Asset</param>
         ///> <param name="amount">u128</param>
         ///> <param name="dest">xcm.VersionedMultiLocation</param>
         ///> <param name="dest_weight_limit">xcm.v3.WeightLimit</param>
-        public static Method Transfer(Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset currency_id, Substrate.NetApi.Model.Types.Primitive.U128 amount, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
+        public static Method Transfer(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset currency_id, Substrate.NetApi.Model.Types.Primitive.U128 amount, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
         {
             // Arguments are appended in the pallet's declared order: currency, amount,
             // destination, weight limit. Reordering them corrupts the call.
@@ -62,12 +61,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// <summary>
         ///>See [`Pallet::transfer_with_fee`].
         ///> </summary>
-        ///> <param name="currency_id">zeitgeist_primitives.asset.Asset</param>
+        ///> <param name="currency_id">solvizo_primitives.asset.Asset</param>
         ///> <param name="amount">u128</param>
         ///> <param name="fee">u128</param>
         ///> <param name="dest">xcm.VersionedMultiLocation</param>
         ///> <param name="dest_weight_limit">xcm.v3.WeightLimit</param>
-        public static Method TransferWithFee(Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset currency_id, Substrate.NetApi.Model.Types.Primitive.U128 amount, Substrate.NetApi.Model.Types.Primitive.U128 fee, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
+        public static Method TransferWithFee(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset currency_id, Substrate.NetApi.Model.Types.Primitive.U128 amount, Substrate.NetApi.Model.Types.Primitive.U128 fee, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
         {
             // The fee follows the amount directly; both are U128 and nothing but their position
             // tells them apart, so swapping them still encodes without error.
@@ -105,7 +104,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         ///> <param name="fee_item">u32</param>
         ///> <param name="dest">xcm.VersionedMultiLocation</param>
         ///> <param name="dest_weight_limit">xcm.v3.WeightLimit</param>
-        public static Method TransferMulticurrencies(Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>> currencies, Substrate.NetApi.Model.Types.Primitive.U32 fee_item, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
+        public static Method TransferMulticurrencies(Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>> currencies, Substrate.NetApi.Model.Types.Primitive.U32 fee_item, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.EnumVersionedMultiLocation dest, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.EnumWeightLimit dest_weight_limit)
         {
             // BaseVec writes a compact length prefix before the pairs, so three pairs begin with
             // the byte 0C.

@@ -5,7 +5,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2;
     using Substrate.NetApi;
     using Substrate.NetApi.Attributes;
-    using Substrate.NetApi.Extensions;
     using Substrate.NetApi.Model.Extrinsics;
     using Substrate.NetApi.Model.Meta;
     using Substrate.NetApi.Model.Types;

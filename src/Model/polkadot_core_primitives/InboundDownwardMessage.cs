@@ -6,12 +6,10 @@ using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
 using Substrate.NetApi.Model.Types.Primitive;
 using System;
 using System.Linq;
-using Substrate.NetApi.Exceptions;
 
 
 namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.polkadot_core_primitives

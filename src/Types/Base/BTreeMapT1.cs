@@ -21,7 +21,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Types.Base
         /// <summary>
         /// >> Value
         /// </summary>
-        public Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>> Value { get; set; }
+        public Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>> Value { get; set; }
         
         /// <inheritdoc/>
         public override string TypeName()
@@ -43,7 +43,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Types.Base
         public override void Decode(byte[] byteArray, ref int p)
         {
             var start = p;
-            this.Value = new Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>>();
+            this.Value = new Substrate.NetApi.Model.Types.Base.BaseVec<Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset, Substrate.NetApi.Model.Types.Primitive.U128>>();
             // Entries stay in their decoded order and count. Nothing here sorts them or drops
             // duplicate keys.
             this.Value.Decode(byteArray, ref p);

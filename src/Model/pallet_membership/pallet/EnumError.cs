@@ -3,7 +3,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
@@ -23,5 +22,26 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_membership.pall
     ///</summary>
     public sealed class EnumError : BaseEnum<Error>
     {
+    }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> AlreadyMember
+        /// </summary>
+        AlreadyMember = 0,
+
+        /// <summary>
+        /// >> NotMember
+        /// </summary>
+        NotMember = 1,
+
+        /// <summary>
+        /// >> TooManyMembers
+        /// </summary>
+        TooManyMembers = 2,
     }
 }

@@ -3,7 +3,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
@@ -23,5 +22,41 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_membership.pall
     ///</summary>
     public sealed class EnumEvent : BaseEnum<Event>
     {
+    }
+
+    /// <summary>
+    /// Variants of Event
+    /// </summary>
+    public enum Event
+    {
+        /// <summary>
+        /// >> MemberAdded
+        /// </summary>
+        MemberAdded = 0,
+
+        /// <summary>
+        /// >> MemberRemoved
+        /// </summary>
+        MemberRemoved = 1,
+
+        /// <summary>
+        /// >> MembersSwapped
+        /// </summary>
+        MembersSwapped = 2,
+
+        /// <summary>
+        /// >> MembersReset
+        /// </summary>
+        MembersReset = 3,
+
+        /// <summary>
+        /// >> KeyChanged
+        /// </summary>
+        KeyChanged = 4,
+
+        /// <summary>
+        /// >> Dummy
+        /// </summary>
+        Dummy = 5,
     }
 }

@@ -3,7 +3,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
@@ -34,5 +33,31 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_multisig.pallet
     ///</summary>
     public sealed class EnumEvent : BaseEnumExt<Event, BaseTuple<AccountId32, AccountId32, Arr32U8>, BaseTuple<AccountId32, Timepoint, AccountId32, Arr32U8>, BaseTuple<AccountId32, Timepoint, AccountId32, Arr32U8, EnumResult>, BaseTuple<AccountId32, Timepoint, AccountId32, Arr32U8>>
     {
+    }
+
+    /// <summary>
+    /// Variants of Event
+    /// </summary>
+    public enum Event
+    {
+        /// <summary>
+        /// >> NewMultisig
+        /// </summary>
+        NewMultisig = 0,
+
+        /// <summary>
+        /// >> MultisigApproval
+        /// </summary>
+        MultisigApproval = 1,
+
+        /// <summary>
+        /// >> MultisigExecuted
+        /// </summary>
+        MultisigExecuted = 2,
+
+        /// <summary>
+        /// >> MultisigCancelled
+        /// </summary>
+        MultisigCancelled = 3,
     }
 }

@@ -3,7 +3,6 @@ using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
-using Substrate.NetApi.Model.Storage;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
@@ -23,5 +22,21 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_parachain_staki
     ///</summary>
     public sealed class EnumDelegationAction : BaseEnumExt<DelegationAction, U128, U128>
     {
+    }
+
+    /// <summary>
+    /// Variants of DelegationAction
+    /// </summary>
+    public enum DelegationAction
+    {
+        /// <summary>
+        /// >> Revoke
+        /// </summary>
+        Revoke = 0,
+
+        /// <summary>
+        /// >> Decrease
+        /// </summary>
+        Decrease = 1,
     }
 }

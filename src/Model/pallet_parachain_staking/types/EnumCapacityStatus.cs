@@ -10,4 +10,25 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_parachain_staki
     public sealed class EnumCapacityStatus : BaseEnum<CapacityStatus>
     {
     }
+
+    /// <summary>
+    /// Variants of CapacityStatus
+    /// </summary>
+    public enum CapacityStatus
+    {
+        /// <summary>
+        /// >> Full
+        /// </summary>
+        Full = 0,
+
+        /// <summary>
+        /// >> Empty
+        /// </summary>
+        Empty = 1,
+
+        /// <summary>
+        /// >> Partial
+        /// </summary>
+        Partial = 2,
+    }
 }

@@ -11,4 +11,25 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_parachain_staki
     public sealed class EnumCollatorStatus : BaseEnumExt<CollatorStatus, BaseVoid, BaseVoid, U32>
     {
     }
+
+    /// <summary>
+    /// Variants of CollatorStatus
+    /// </summary>
+    public enum CollatorStatus
+    {
+        /// <summary>
+        /// >> Active
+        /// </summary>
+        Active = 0,
+
+        /// <summary>
+        /// >> Idle
+        /// </summary>
+        Idle = 1,
+
+        /// <summary>
+        /// >> Leaving
+        /// </summary>
+        Leaving = 2,
+    }
 }

@@ -11,4 +11,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_parachain_staki
     public sealed class EnumDelegatorAdded : BaseEnumExt<DelegatorAdded, U128, BaseVoid>
     {
     }
+
+    /// <summary>
+    /// Variants of DelegatorAdded
+    /// </summary>
+    public enum DelegatorAdded
+    {
+        /// <summary>
+        /// >> AddedToTop
+        /// </summary>
+        AddedToTop = 0,
+
+        /// <summary>
+        /// >> AddedToBottom
+        /// </summary>
+        AddedToBottom = 1,
+    }
 }

@@ -11,4 +11,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_parachain_staki
     public sealed class EnumDelegatorStatus : BaseEnumExt<DelegatorStatus, BaseVoid, U32>
     {
     }
+
+    /// <summary>
+    /// Variants of DelegatorStatus
+    /// </summary>
+    public enum DelegatorStatus
+    {
+        /// <summary>
+        /// >> Active
+        /// </summary>
+        Active = 0,
+
+        /// <summary>
+        /// >> Leaving
+        /// </summary>
+        Leaving = 1,
+    }
 }

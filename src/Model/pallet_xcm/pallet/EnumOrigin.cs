@@ -12,4 +12,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_xcm.pallet
     public sealed class EnumOrigin : BaseEnumExt<Origin, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation, Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v3.multilocation.MultiLocation>
     {
     }
+
+    /// <summary>
+    /// Variants of Origin
+    /// </summary>
+    public enum Origin
+    {
+        /// <summary>
+        /// >> Xcm
+        /// </summary>
+        Xcm = 0,
+
+        /// <summary>
+        /// >> Response
+        /// </summary>
+        Response = 1,
+    }
 }

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Substrate.NetApi;
 using Substrate.NetApi.Attributes;
-using Substrate.NetApi.Exceptions;
 using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
 using Substrate.NetApi.Model.Types.Primitive;
 

@@ -5,10 +5,8 @@ using Substrate.NetApi.Model.Extrinsics;
 using Substrate.NetApi.Model.Meta;
 using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.NetApi.Exceptions;
 
 
 namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.polkadot_primitives.v2
@@ -18,5 +16,16 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.polkadot_primitives.v2
     /// </summary>
     public sealed class EnumUpgradeRestriction : Substrate.NetApi.Model.Types.Base.BaseEnum<UpgradeRestriction>
     {
+    }
+
+    /// <summary>
+    /// Variants of UpgradeRestriction
+    /// </summary>
+    public enum UpgradeRestriction
+    {
+        /// <summary>
+        /// >> Present
+        /// </summary>
+        Present = 0,
     }
 }

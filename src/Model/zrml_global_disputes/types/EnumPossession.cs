@@ -11,4 +11,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_global_disputes.t
     public sealed class EnumPossession : BaseEnumExt<Possession, BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32, U128>, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT40>
     {
     }
+
+    /// <summary>
+    /// Variants of Possession
+    /// </summary>
+    public enum Possession
+    {
+        /// <summary>
+        /// >> Paid
+        /// </summary>
+        Paid = 0,
+
+        /// <summary>
+        /// >> Shared
+        /// </summary>
+        Shared = 1,
+    }
 }

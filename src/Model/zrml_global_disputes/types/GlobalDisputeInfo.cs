@@ -19,7 +19,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_global_disputes.t
         /// <summary>
         /// >> WinnerOutcome
         /// </summary>
-        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report.EnumOutcomeReport WinnerOutcome { get; set; }
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report.EnumOutcomeReport WinnerOutcome { get; set; }
         
         /// <summary>
         /// >> OutcomeInfo
@@ -54,7 +54,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_global_disputes.t
         {
             // Keep the starting offset so the consumed span can be stored afterwards.
             var start = p;
-            this.WinnerOutcome = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report.EnumOutcomeReport();
+            this.WinnerOutcome = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report.EnumOutcomeReport();
             this.WinnerOutcome.Decode(byteArray, ref p);
             this.OutcomeInfo = new zrml_global_disputes.types.OutcomeInfo();
             this.OutcomeInfo.Decode(byteArray, ref p);

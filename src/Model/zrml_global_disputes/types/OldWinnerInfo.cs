@@ -20,7 +20,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_global_disputes.t
         /// <summary>
         /// >> Outcome
         /// </summary>
-        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report.EnumOutcomeReport Outcome { get; set; }
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report.EnumOutcomeReport Outcome { get; set; }
         
         /// <summary>
         /// >> OutcomeInfo
@@ -54,7 +54,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_global_disputes.t
         {
             // Each Decode call advances p, so the fields must be read in exactly this order.
             var start = p;
-            this.Outcome = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.outcome_report.EnumOutcomeReport();
+            this.Outcome = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.outcome_report.EnumOutcomeReport();
             this.Outcome.Decode(byteArray, ref p);
             this.OutcomeInfo = new zrml_global_disputes.types.OldOutcomeInfo();
             this.OutcomeInfo.Decode(byteArray, ref p);

@@ -11,4 +11,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_liquidity_mining.
     public sealed class EnumCall : BaseEnumExt<Call, BaseCom<U128>>
     {
     }
+
+    /// <summary>
+    /// Variants of Call
+    /// </summary>
+    public enum Call
+    {
+        /// <summary>
+        /// >> set_per_block_distribution
+        /// </summary>
+        set_per_block_distribution = 0,
+    }
 }

@@ -10,4 +10,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_liquidity_mining.
     public sealed class EnumError : BaseEnum<Error>
     {
     }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> FundDoesNotHaveEnoughBalance
+        /// </summary>
+        FundDoesNotHaveEnoughBalance = 0,
+    }
 }

@@ -10,4 +10,35 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_market_commons.pa
     public sealed class EnumError : BaseEnum<Error>
     {
     }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> MarketDoesNotExist
+        /// </summary>
+        MarketDoesNotExist = 0,
+
+        /// <summary>
+        /// >> MarketPoolDoesNotExist
+        /// </summary>
+        MarketPoolDoesNotExist = 1,
+
+        /// <summary>
+        /// >> NoMarketHasBeenCreated
+        /// </summary>
+        NoMarketHasBeenCreated = 2,
+
+        /// <summary>
+        /// >> NoReport
+        /// </summary>
+        NoReport = 3,
+
+        /// <summary>
+        /// >> PoolAlreadyExists
+        /// </summary>
+        PoolAlreadyExists = 4,
+    }
 }

@@ -10,4 +10,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.pallet
     public sealed class EnumNumericalLimitsError : BaseEnum<NumericalLimitsError>
     {
     }
+
+    /// <summary>
+    /// Variants of NumericalLimitsError
+    /// </summary>
+    public enum NumericalLimitsError
+    {
+        /// <summary>
+        /// >> Unknown0
+        /// </summary>
+        Unknown0 = 0,
+    }
 }

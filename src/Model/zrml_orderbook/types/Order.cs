@@ -28,7 +28,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_orderbook.types
         /// <summary>
         /// >> maker_asset
         /// </summary>
-        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset MakerAsset { get; set; }
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset MakerAsset { get; set; }
         
         /// <summary>
         /// >> maker_amount
@@ -38,7 +38,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_orderbook.types
         /// <summary>
         /// >> taker_asset
         /// </summary>
-        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset TakerAsset { get; set; }
+        public Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset TakerAsset { get; set; }
         
         /// <summary>
         /// >> taker_amount
@@ -79,11 +79,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_orderbook.types
             this.MarketId.Decode(byteArray, ref p);
             this.Maker = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32();
             this.Maker.Decode(byteArray, ref p);
-            this.MakerAsset = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset();
+            this.MakerAsset = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset();
             this.MakerAsset.Decode(byteArray, ref p);
             this.MakerAmount = new Substrate.NetApi.Model.Types.Primitive.U128();
             this.MakerAmount.Decode(byteArray, ref p);
-            this.TakerAsset = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset.EnumAsset();
+            this.TakerAsset = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset.EnumAsset();
             this.TakerAsset.Decode(byteArray, ref p);
             this.TakerAmount = new Substrate.NetApi.Model.Types.Primitive.U128();
             this.TakerAmount.Decode(byteArray, ref p);

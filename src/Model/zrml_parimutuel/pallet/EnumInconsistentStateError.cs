@@ -1,6 +1,5 @@
 using Substrate.NetApi.Attributes;
 using Substrate.NetApi.Model.Types.Base;
-using Substrate.NetApi.Model.Types.Metadata.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
 
 
@@ -11,5 +10,21 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_parimutuel.pallet
     /// </summary>
     public sealed class EnumInconsistentStateError : Substrate.NetApi.Model.Types.Base.BaseEnum<InconsistentStateError>
     {
+    }
+
+    /// <summary>
+    /// Variants of InconsistentStateError
+    /// </summary>
+    public enum InconsistentStateError
+    {
+        /// <summary>
+        /// >> InsufficientFundsInPotAccount
+        /// </summary>
+        InsufficientFundsInPotAccount = 0,
+
+        /// <summary>
+        /// >> OutcomeIssuanceGreaterCollateral
+        /// </summary>
+        OutcomeIssuanceGreaterCollateral = 1,
     }
 }

@@ -14,4 +14,25 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_rikiddo.pallet
     public sealed class EnumError : BaseEnum<Error>
     {
     }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> FixedConversionImpossible
+        /// </summary>
+        FixedConversionImpossible = 0,
+
+        /// <summary>
+        /// >> RikiddoNotFoundForPool
+        /// </summary>
+        RikiddoNotFoundForPool = 1,
+
+        /// <summary>
+        /// >> RikiddoAlreadyExistsForPool
+        /// </summary>
+        RikiddoAlreadyExistsForPool = 2,
+    }
 }

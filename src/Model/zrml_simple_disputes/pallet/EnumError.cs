@@ -14,4 +14,45 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_simple_disputes.p
     public sealed class EnumError : BaseEnum<Error>
     {
     }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> InvalidMarketStatus
+        /// </summary>
+        InvalidMarketStatus = 0,
+
+        /// <summary>
+        /// >> MarketDoesNotHaveSimpleDisputesMechanism
+        /// </summary>
+        MarketDoesNotHaveSimpleDisputesMechanism = 1,
+
+        /// <summary>
+        /// >> StorageOverflow
+        /// </summary>
+        StorageOverflow = 2,
+
+        /// <summary>
+        /// >> OutcomeMismatch
+        /// </summary>
+        OutcomeMismatch = 3,
+
+        /// <summary>
+        /// >> CannotDisputeSameOutcome
+        /// </summary>
+        CannotDisputeSameOutcome = 4,
+
+        /// <summary>
+        /// >> MarketIsNotReported
+        /// </summary>
+        MarketIsNotReported = 5,
+
+        /// <summary>
+        /// >> MaxDisputesReached
+        /// </summary>
+        MaxDisputesReached = 6,
+    }
 }

@@ -15,4 +15,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_styx.pallet
     public sealed class EnumCall : BaseEnumExt<Call, BaseVoid, BaseCom<U128>>
     {
     }
+
+    /// <summary>
+    /// Variants of Call
+    /// </summary>
+    public enum Call
+    {
+        /// <summary>
+        /// >> cross
+        /// </summary>
+        cross = 0,
+
+        /// <summary>
+        /// >> set_burn_amount
+        /// </summary>
+        set_burn_amount = 1,
+    }
 }

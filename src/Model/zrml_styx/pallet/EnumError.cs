@@ -14,4 +14,20 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_styx.pallet
     public sealed class EnumError : BaseEnum<Error>
     {
     }
+
+    /// <summary>
+    /// Variants of Error
+    /// </summary>
+    public enum Error
+    {
+        /// <summary>
+        /// >> FundDoesNotHaveEnoughFreeBalance
+        /// </summary>
+        FundDoesNotHaveEnoughFreeBalance = 0,
+
+        /// <summary>
+        /// >> HasAlreadyCrossed
+        /// </summary>
+        HasAlreadyCrossed = 1,
+    }
 }

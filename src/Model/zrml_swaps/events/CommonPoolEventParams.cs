@@ -6,15 +6,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.events
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto;
     using Substrate.NetApi;
     using Substrate.NetApi.Attributes;
-    using Substrate.NetApi.Extensions;
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
+    using Substrate.NetApi.Model.Types.Metadata.V14;
     
     
     /// <summary>
     ///>The parameters that are common for all pool events.</summary>
-    [SubstrateNodeTypeAttribute(TypeDefEnum.Struct)]
+    [SubstrateNodeTypeAttribute(TypeDefEnum.Composite)]
     public sealed class CommonPoolEventParams : BaseType
     {
         /// <summary>

@@ -3,7 +3,7 @@ using Substrate.NetApi.Model.Types;
 using Substrate.NetApi.Model.Types.Base;
 using Substrate.NetApi.Model.Types.Metadata.V14;
 using Substrate.NetApi.Model.Types.Primitive;
-using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zeitgeist_primitives.asset;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.asset;
 using System.Collections.Generic;
 
 

@@ -12,4 +12,25 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_rikiddo.types.ema
     public sealed class EnumMarketVolumeState : BaseEnum<MarketVolumeState>
     {
     }
+
+    /// <summary>
+    /// Variants of MarketVolumeState
+    /// </summary>
+    public enum MarketVolumeState
+    {
+        /// <summary>
+        /// >> Uninitialized
+        /// </summary>
+        Uninitialized = 0,
+
+        /// <summary>
+        /// >> DataCollectionStarted
+        /// </summary>
+        DataCollectionStarted = 1,
+
+        /// <summary>
+        /// >> DataCollected
+        /// </summary>
+        DataCollected = 2,
+    }
 }

@@ -2,7 +2,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.types.pool
 {
     using Substrate.NetApi;
     using Substrate.NetApi.Attributes;
-    using Substrate.NetApi.Extensions;
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     
@@ -12,5 +11,36 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.types.pool
     /// </summary>
     public sealed class EnumPoolStatus : BaseEnum<PoolStatus>
     {
+    }
+
+    /// <summary>
+    /// Variants of PoolStatus
+    /// </summary>
+    public enum PoolStatus
+    {
+        /// <summary>
+        /// >> Active
+        /// </summary>
+        Active = 0,
+
+        /// <summary>
+        /// >> CollectingSubsidy
+        /// </summary>
+        CollectingSubsidy = 1,
+
+        /// <summary>
+        /// >> Closed
+        /// </summary>
+        Closed = 2,
+
+        /// <summary>
+        /// >> Clean
+        /// </summary>
+        Clean = 3,
+
+        /// <summary>
+        /// >> Initialized
+        /// </summary>
+        Initialized = 4,
     }
 }

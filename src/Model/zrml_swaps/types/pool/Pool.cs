@@ -7,17 +7,17 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.types.pool
     using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_btree_map;
     using Substrate.NetApi;
     using Substrate.NetApi.Attributes;
-    using Substrate.NetApi.Extensions;
     using Substrate.NetApi.Model.Types;
     using Substrate.NetApi.Model.Types.Base;
     using Substrate.NetApi.Model.Types.Primitive;
+    using Substrate.NetApi.Model.Types.Metadata.V14;
     
     
     /// <summary>
     /// Fields are encoded and decoded in declaration order, which must match the runtime's struct
     /// layout.
     /// </summary>
-    [SubstrateNodeTypeAttribute(TypeDefEnum.Struct)]
+    [SubstrateNodeTypeAttribute(TypeDefEnum.Composite)]
     public sealed class Pool : BaseType
     {
         

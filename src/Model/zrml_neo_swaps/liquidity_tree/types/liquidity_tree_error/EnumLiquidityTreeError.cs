@@ -11,4 +11,45 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.liquidi
     public sealed class EnumLiquidityTreeError : BaseEnumExt<LiquidityTreeError, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, zrml_neo_swaps.liquidity_tree.types.liquidity_tree_error.EnumStorageOverflowError>
     {
     }
+
+    /// <summary>
+    /// Variants of LiquidityTreeError
+    /// </summary>
+    public enum LiquidityTreeError
+    {
+        /// <summary>
+        /// >> Unknown0
+        /// </summary>
+        Unknown0 = 0,
+
+        /// <summary>
+        /// >> Unknown1
+        /// </summary>
+        Unknown1 = 1,
+
+        /// <summary>
+        /// >> Unknown2
+        /// </summary>
+        Unknown2 = 2,
+
+        /// <summary>
+        /// >> Unknown3
+        /// </summary>
+        Unknown3 = 3,
+
+        /// <summary>
+        /// >> Unknown4
+        /// </summary>
+        Unknown4 = 4,
+
+        /// <summary>
+        /// >> Unknown5
+        /// </summary>
+        Unknown5 = 5,
+
+        /// <summary>
+        /// >> StorageOverflow
+        /// </summary>
+        StorageOverflow = 6,
+    }
 }

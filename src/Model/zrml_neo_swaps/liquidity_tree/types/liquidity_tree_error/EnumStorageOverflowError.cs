@@ -10,4 +10,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.liquidi
     public sealed class EnumStorageOverflowError : BaseEnum<StorageOverflowError>
     {
     }
+
+    /// <summary>
+    /// Variants of StorageOverflowError
+    /// </summary>
+    public enum StorageOverflowError
+    {
+        /// <summary>
+        /// >> Unknown0
+        /// </summary>
+        Unknown0 = 0,
+    }
 }

@@ -1,0 +1,46 @@
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Metadata.V14;
+using Substrate.NetApi.Model.Types.Primitive;
+using System.Collections.Generic;
+
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.serde_wrapper
+{
+    /// <summary>
+    /// >> 65 - Composite[solvizo_primitives.serde_wrapper.SerdeWrapper]
+    /// </summary>
+    [SubstrateNodeType(TypeDefEnum.Composite)]
+    public sealed class SerdeWrapper : BaseType
+    {
+        /// <summary>
+        /// >> 0
+        /// </summary>
+        public U128 Value { get; set; }
+
+        /// <inheritdoc/>
+        public override string TypeName()
+        {
+            return "SerdeWrapper";
+        }
+
+        /// <inheritdoc/>
+        public override byte[] Encode()
+        {
+            var result = new List<byte>();
+            result.AddRange(Value.Encode());
+            return result.ToArray();
+        }
+
+        /// <inheritdoc/>
+        public override void Decode(byte[] byteArray, ref int p)
+        {
+            var start = p;
+            Value = new U128();
+            Value.Decode(byteArray, ref p);
+            var bytesLength = p - start;
+            TypeSize = bytesLength;
+            Bytes = new byte[bytesLength];
+            System.Array.Copy(byteArray, start, Bytes, 0, bytesLength);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using Substrate.NetApi.Attributes;
+using Substrate.NetApi.Model.Types.Base;
+using Substrate.NetApi.Model.Types.Metadata.V14;
+using Substrate.NetApi.Model.Types.Primitive;
+using System.Collections.Generic;
+
+namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.xcm.v2
+{
+    /// <summary>
+    /// >> 352 - Variant[xcm.v2.Response]
+    /// </summary>
+    public sealed class EnumResponse : BaseEnumExt<Response, BaseVoid, Model.xcm.v2.multiasset.MultiAssets, BaseOpt<BaseTuple<U32, Model.xcm.v2.traits.EnumError>>, U32>
+    {
+    }
+
+    /// <summary>
+    /// Variants of Response
+    /// </summary>
+    public enum Response
+    {
+        /// <summary>
+        /// >> Null
+        /// </summary>
+        Null = 0,
+
+        /// <summary>
+        /// >> Assets
+        /// </summary>
+        Assets = 1,
+
+        /// <summary>
+        /// >> ExecutionResult
+        /// </summary>
+        ExecutionResult = 2,
+
+        /// <summary>
+        /// >> Version
+        /// </summary>
+        Version = 3,
+    }
+}
