@@ -36,12 +36,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // CouncilStorage on the same client fails here.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "Proposals"), new Tuple<Hasher[], Type, Type>(null, null, typeof(BoundedVecT19)));
             // ProposalOf and Voting are maps keyed by the proposal's H256 hash, hashed with
-            // Twox64Concat, so the hashers must match those passed in ProposalOfParams and
+            // Identity, so the hashers must match those passed in ProposalOfParams and
             // VotingParams.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "ProposalOf"), new Tuple<Hasher[], Type, Type>(new Hasher[] {
-                        Hasher.Twox64Concat}, typeof(H256), typeof(EnumRuntimeCall)));
+                        Hasher.Identity}, typeof(H256), typeof(EnumRuntimeCall)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "Voting"), new Tuple<Hasher[], Type, Type>(new Hasher[] {
-                        Hasher.Twox64Concat}, typeof(H256), typeof(Votes)));
+                        Hasher.Identity}, typeof(H256), typeof(Votes)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "ProposalCount"), new Tuple<Hasher[], Type, Type>(null, null, typeof(U32)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "Members"), new Tuple<Hasher[], Type, Type>(null, null, typeof(BaseVec<AccountId32>)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Council", "Prime"), new Tuple<Hasher[], Type, Type>(null, null, typeof(AccountId32)));
@@ -76,7 +76,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string ProposalOfParams(H256 key) {
             return RequestGenerator.GetStorage("Council", "ProposalOf", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Hasher[] {
-                        Hasher.Twox64Concat}, new IType[] {
+                        Hasher.Identity}, new IType[] {
                         key});
         }
         
@@ -93,12 +93,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         }
         
         /// <summary>
-        /// Builds a map key with the same Twox64Concat hasher registered for Voting in the
+        /// Builds a map key with the same Identity hasher registered for Voting in the
         /// constructor.
         /// </summary>
         public static string VotingParams(H256 key) {
             return RequestGenerator.GetStorage("Council", "Voting", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Hasher[] {
-                        Hasher.Twox64Concat}, new IType[] {
+                        Hasher.Identity}, new IType[] {
                         key});
         }
         

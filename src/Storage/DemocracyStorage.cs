@@ -35,22 +35,22 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // The hasher array and key type here must match DepositOfParams, or keys built there
             // won't line up with this entry.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "DepositOf"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, typeof(Substrate.NetApi.Model.Types.Primitive.U32), typeof(Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT13, Substrate.NetApi.Model.Types.Primitive.U128>)));
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(Substrate.NetApi.Model.Types.Primitive.U32), typeof(Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT13, Substrate.NetApi.Model.Types.Primitive.U128>)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "ReferendumCount"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Substrate.NetApi.Model.Types.Primitive.U32)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "LowestUnbaked"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Substrate.NetApi.Model.Types.Primitive.U32)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "ReferendumInfoOf"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, typeof(Substrate.NetApi.Model.Types.Primitive.U32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_democracy.types.EnumReferendumInfo)));
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(Substrate.NetApi.Model.Types.Primitive.U32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_democracy.types.EnumReferendumInfo)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "VotingOf"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_democracy.vote.EnumVoting)));
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32), typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_democracy.vote.EnumVoting)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "LastTabledWasExternal"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Substrate.NetApi.Model.Types.Primitive.Bool)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "NextExternal"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(null, null, typeof(Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_support.traits.preimages.EnumBounded, Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_democracy.vote_threshold.EnumVoteThreshold>)));
-            // Blacklist and Cancellations use Twox64Concat, not BlakeTwo128Concat. The hasher has
+            // Blacklist and Cancellations use Identity, not BlakeTwo128Concat. The hasher has
             // to agree with the one in the matching Params method, because it changes the bytes of
             // the storage key.
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "Blacklist"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.NetApi.Model.Types.Primitive.U64, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT13>)));
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Identity}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.NetApi.Model.Types.Base.BaseTuple<Substrate.NetApi.Model.Types.Primitive.U64, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.bounded.bounded_vec.BoundedVecT13>)));
             this._client.StorageKeyDict.Add(new Tuple<string, string>("Democracy", "Cancellations"), new Tuple<Substrate.NetApi.Model.Meta.Storage.Hasher[], Type, Type>(new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.NetApi.Model.Types.Primitive.Bool)));
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Identity}, typeof(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256), typeof(Substrate.NetApi.Model.Types.Primitive.Bool)));
         }
         
         /// <summary>
@@ -118,11 +118,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string DepositOfParams(Substrate.NetApi.Model.Types.Primitive.U32 key)
         {
-            // BlakeTwo128Concat puts the encoded key after its hash, so the index can be read back
+            // Twox64Concat puts the encoded key after its hash, so the index can be read back
             // out of a full storage key. The key array has to stay in step with the single hasher
             // given.
             return RequestGenerator.GetStorage("Democracy", "DepositOf", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, new Substrate.NetApi.Model.Types.IType[] {
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, new Substrate.NetApi.Model.Types.IType[] {
                         key});
         }
         
@@ -210,7 +210,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Referendum indexes are U32 and keyed the same way as DepositOf. A different integer
             // width would give a different key.
             return RequestGenerator.GetStorage("Democracy", "ReferendumInfoOf", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, new Substrate.NetApi.Model.Types.IType[] {
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, new Substrate.NetApi.Model.Types.IType[] {
                         key});
         }
         
@@ -239,7 +239,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static string VotingOfParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_core.crypto.AccountId32 key)
         {
             return RequestGenerator.GetStorage("Democracy", "VotingOf", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.BlakeTwo128Concat}, new Substrate.NetApi.Model.Types.IType[] {
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, new Substrate.NetApi.Model.Types.IType[] {
                         key});
         }
         
@@ -327,10 +327,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string BlacklistParams(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 key)
         {
-            // The H256 proposal hash is the map key. It is hashed with Twox64Concat, so the key
+            // The H256 proposal hash is the map key. It is taken as is (Identity), so the key
             // must be exactly the 32-byte hash.
             return RequestGenerator.GetStorage("Democracy", "Blacklist", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, new Substrate.NetApi.Model.Types.IType[] {
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Identity}, new Substrate.NetApi.Model.Types.IType[] {
                         key});
         }
         
@@ -363,7 +363,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Same hasher and key type as Blacklist, so both maps can be looked up with the same
             // proposal hash.
             return RequestGenerator.GetStorage("Democracy", "Cancellations", Substrate.NetApi.Model.Meta.Storage.Type.Map, new Substrate.NetApi.Model.Meta.Storage.Hasher[] {
-                        Substrate.NetApi.Model.Meta.Storage.Hasher.Twox64Concat}, new Substrate.NetApi.Model.Types.IType[] {
+                        Substrate.NetApi.Model.Meta.Storage.Hasher.Identity}, new Substrate.NetApi.Model.Types.IType[] {
                         key});
         }
         
