@@ -538,13 +538,6 @@ namespace Substrate.NetApi.Model.Types.Primitive
     {
         public string Value { get; set; }
 
-        public void Create(string value)
-        {
-            Value = value;
-            Bytes = Encode();
-            TypeSize = Bytes.Length;
-        }
-
         public override string TypeName() => "str";
 
         public override byte[] Encode()
