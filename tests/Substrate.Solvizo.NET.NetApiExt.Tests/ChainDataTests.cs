@@ -11,6 +11,7 @@ using Substrate.Solvizo.NET.NetApiExt.Generated;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_system;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress;
+using Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.liquidity_tree.types.liquidity_tree_error;
 using Substrate.Solvizo.NET.NetApiExt.Generated.Storage;
 using Xunit;
 using SystemEvent = Substrate.Solvizo.NET.NetApiExt.Generated.Model.frame_system.pallet.Event;
@@ -147,6 +148,17 @@ namespace Substrate.Solvizo.NET.NetApiExt.Tests
             Assert.IsType<Substrate.Solvizo.NET.NetApiExt.Generated.Model.pallet_xcm.pallet.EnumOrigin>(origin.Value2);
             origin.Create("0x7800");
             Assert.IsType<Substrate.Solvizo.NET.NetApiExt.Generated.Model.cumulus_pallet_xcm.pallet.EnumOrigin>(origin.Value2);
+        }
+
+        [Fact]
+        public void LiquidityTreeStorageOverflowDecodesWithItsPayload()
+        {
+            var error = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.pallet.EnumError();
+            error.Create("0x180700");
+            var tree = Assert.IsType<EnumLiquidityTreeError>(error.Value2);
+            Assert.Equal(LiquidityTreeError.StorageOverflow, tree.Value);
+            Assert.IsType<EnumStorageOverflowError>(tree.Value2);
+            Assert.Equal(3, error.TypeSize);
         }
     }
 }

@@ -105,6 +105,19 @@ namespace Substrate.Solvizo.NET.NetApiExt.Tests
         }
 
         [Fact]
+        public void CouncilProposalKeysEndWithTheRawHash()
+        {
+            var hash = new Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256();
+            hash.Create(Enumerable.Range(0, 32).Select(i => (byte)i).ToArray());
+            var raw = Convert.ToHexStringLower(hash.Encode());
+            foreach (var key in new[] { CouncilStorage.ProposalOfParams(hash), CouncilStorage.VotingParams(hash) })
+            {
+                Assert.EndsWith(raw, key);
+                Assert.Equal(2 + 2 * (32 + 32), key.Length);
+            }
+        }
+
+        [Fact]
         public void EveryStorageClassRegistersItsItemsOnce()
         {
             using var client = new SubstrateClientExt(new Uri("ws://127.0.0.1:1"));

@@ -8,7 +8,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.liquidi
     /// Variants 0 to 6 carry no data, and variant 7 wraps an EnumStorageOverflowError, by
     /// type-argument position.
     /// </summary>
-    public sealed class EnumLiquidityTreeError : BaseEnumExt<LiquidityTreeError, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, zrml_neo_swaps.liquidity_tree.types.liquidity_tree_error.EnumStorageOverflowError>
+    public sealed class EnumLiquidityTreeError : BaseEnumExt<LiquidityTreeError, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, BaseVoid, zrml_neo_swaps.liquidity_tree.types.liquidity_tree_error.EnumStorageOverflowError>
     {
     }
 
@@ -48,8 +48,13 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_neo_swaps.liquidi
         Unknown5 = 5,
 
         /// <summary>
+        /// >> Unknown6
+        /// </summary>
+        Unknown6 = 6,
+
+        /// <summary>
         /// >> StorageOverflow
         /// </summary>
-        StorageOverflow = 6,
+        StorageOverflow = 7,
     }
 }
