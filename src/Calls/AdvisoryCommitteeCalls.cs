@@ -64,7 +64,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             // The chain identifies the call by pallet index 21 and call index 0. Both must match
             // the runtime's metadata, and the same pallet byte is used by every call in this
             // class.
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(0)), "set_members", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 0, "set_members", args.ToArray());
         }
         
         /// <summary>
@@ -97,7 +97,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             // proposal. Compact U32 values from 0 to 63 take one byte; for example, 10 encodes as
             // 0x28.
             args.AddRange(length_bound.Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(1)), "execute", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 1, "execute", args.ToArray());
         }
         
         /// <summary>
@@ -138,7 +138,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             args.AddRange(threshold.Encode());
             args.AddRange(proposal.Encode());
             args.AddRange(length_bound.Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(2)), "propose", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 2, "propose", args.ToArray());
         }
         
         /// <summary>
@@ -168,7 +168,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             args.AddRange(index.Encode());
             // approve is a single byte: 0x01 for aye and 0x00 for nay.
             args.AddRange(approve.Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(3)), "vote", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 3, "vote", args.ToArray());
         }
         
         /// <summary>
@@ -217,7 +217,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             args.AddRange(length_bound.Encode());
             // Call index 4 selects close_old_weight. Close uses index 6 with the same leading
             // arguments but a different weight encoding.
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(4)), "close_old_weight", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 4, "close_old_weight", args.ToArray());
         }
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             // The hash is the only argument. The origin rule described above is checked on chain,
             // not here.
             args.AddRange(proposal_hash.Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(5)), "disapprove_proposal", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 5, "disapprove_proposal", args.ToArray());
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Calls
             args.AddRange(length_bound.Encode());
             // Call index 6 selects close. Choosing the wrong index with these bytes would make the
             // chain decode them as a different call.
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(21)), "AdvisoryCommittee", ((byte)(6)), "close", args.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(21, "AdvisoryCommittee", 6, "close", args.ToArray());
         }
     }
 }

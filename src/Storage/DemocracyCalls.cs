@@ -27,7 +27,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             encodedParameters.AddRange(value.Encode());
             // 20 is the module index and 0 is the call index. Both must match the runtime's
             // metadata, or the chain dispatches something else or rejects it.
-            return new Method((byte)20, "Democracy", (byte)0, "propose", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 0, "propose", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -40,7 +40,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // BaseCom encodes the index in compact form, so small indexes take fewer bytes than a
             // fixed U32.
             encodedParameters.AddRange(proposal.Encode());
-            return new Method((byte)20, "Democracy", (byte)1, "second", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 1, "second", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // fixed four-byte U32. Each call's own parameter type has to be kept.
             encodedParameters.AddRange(ref_index.Encode());
             encodedParameters.AddRange(vote.Encode());
-            return new Method((byte)20, "Democracy", (byte)2, "vote", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 2, "vote", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(ref_index.Encode());
-            return new Method((byte)20, "Democracy", (byte)3, "emergency_cancel", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 3, "emergency_cancel", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -76,7 +76,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(proposal.Encode());
-            return new Method((byte)20, "Democracy", (byte)4, "external_propose", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 4, "external_propose", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -87,7 +87,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(proposal.Encode());
-            return new Method((byte)20, "Democracy", (byte)5, "external_propose_majority", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 5, "external_propose_majority", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -98,7 +98,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(proposal.Encode());
-            return new Method((byte)20, "Democracy", (byte)6, "external_propose_default", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 6, "external_propose_default", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             encodedParameters.AddRange(proposal_hash.Encode());
             encodedParameters.AddRange(voting_period.Encode());
             encodedParameters.AddRange(delay.Encode());
-            return new Method((byte)20, "Democracy", (byte)7, "fast_track", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 7, "fast_track", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(proposal_hash.Encode());
-            return new Method((byte)20, "Democracy", (byte)8, "veto_external", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 8, "veto_external", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -135,7 +135,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(ref_index.Encode());
-            return new Method((byte)20, "Democracy", (byte)9, "cancel_referendum", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 9, "cancel_referendum", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             encodedParameters.AddRange(conviction.Encode());
             // The balance is a fixed 16-byte U128 here, unlike the compact value used by Propose.
             encodedParameters.AddRange(balance.Encode());
-            return new Method((byte)20, "Democracy", (byte)10, "delegate", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 10, "delegate", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -162,7 +162,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // This call has no arguments, so the call data is only the module and call indexes.
             List<byte> encodedParameters = new List<byte>();
-            return new Method((byte)20, "Democracy", (byte)11, "undelegate", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 11, "undelegate", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -172,7 +172,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static Method ClearPublicProposals()
         {
             List<byte> encodedParameters = new List<byte>();
-            return new Method((byte)20, "Democracy", (byte)12, "clear_public_proposals", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 12, "clear_public_proposals", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(target.Encode());
-            return new Method((byte)20, "Democracy", (byte)13, "unlock", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 13, "unlock", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -194,7 +194,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(index.Encode());
-            return new Method((byte)20, "Democracy", (byte)14, "remove_vote", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 14, "remove_vote", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(target.Encode());
             encodedParameters.AddRange(index.Encode());
-            return new Method((byte)20, "Democracy", (byte)15, "remove_other_vote", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 15, "remove_other_vote", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -220,7 +220,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // An empty option encodes as a single zero byte. A present index encodes as a one byte
             // followed by the four-byte U32.
             encodedParameters.AddRange(maybe_ref_index.Encode());
-            return new Method((byte)20, "Democracy", (byte)16, "blacklist", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 16, "blacklist", encodedParameters.ToArray());
         }
         
         /// <summary>
@@ -231,7 +231,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             List<byte> encodedParameters = new List<byte>();
             encodedParameters.AddRange(prop_index.Encode());
-            return new Method((byte)20, "Democracy", (byte)17, "cancel_proposal", encodedParameters.ToArray());
+            return new Method(20, "Democracy", 17, "cancel_proposal", encodedParameters.ToArray());
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             List<byte> bytes = new List<byte>();
             // BaseCom is compact-encoded, so the id takes fewer bytes for small values and more
             // for large ones. The payload length therefore varies with the id.
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // 57 is the module's index and 1 the call's index inside it. The runtime dispatches by
             // these two numbers rather than by the names, so both must match the chain's metadata.
             return new Method(57, "PredictionMarkets", 1, "admin_move_market_to_closed", bytes.ToArray());
@@ -56,7 +56,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Same one-argument layout as AdminMoveMarketToClosed. Only the call index differs.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 2. A wrong index here submits a different call with the same argument
             // bytes.
             return new Method(57, "PredictionMarkets", 2, "admin_move_market_to_resolved", bytes.ToArray());
@@ -76,7 +76,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Takes only the compact market id.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 3 under module 57.
             return new Method(57, "PredictionMarkets", 3, "approve_market", bytes.ToArray());
         }
@@ -96,7 +96,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // The compact id comes first, then the reason.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // BaseVec writes a compact length prefix before the bytes, so an empty reason still
             // adds one byte. The runtime caps the reason at MaxEditReasonLen bytes; a longer one
             // is encoded here anyway and left for the chain to refuse.
@@ -124,10 +124,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Both id and amount are compact, and id must precede amount. The two share a type, so
             // swapping them compiles but changes what the chain reads.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // The amount is both the number of shares minted per outcome and the collateral
             // reserved.
-            bytes.AddRange(((BaseType)amount).Encode());
+            bytes.AddRange(amount.Encode());
             return new Method(57, "PredictionMarkets", 5, "buy_complete_set", bytes.ToArray());
         }
         
@@ -154,7 +154,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Only the id is sent. The bond is reserved on chain from the signer, not passed as an
             // argument.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             return new Method(57, "PredictionMarkets", 6, "dispute", bytes.ToArray());
         }
         
@@ -186,17 +186,17 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // call carries creation and scoring_rule, and creation comes between metadata and
             // market_type.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)base_asset).Encode());
+            bytes.AddRange(base_asset.Encode());
             // Perbill is encoded at fixed width, not compact. The runtime limits it to
             // MaxCreatorFee.
             bytes.AddRange(creator_fee.Encode());
             bytes.AddRange(oracle.Encode());
-            bytes.AddRange(((BaseType)period).Encode());
+            bytes.AddRange(period.Encode());
             // Deadlines is a struct, so its fields are encoded back to back with no prefix.
             bytes.AddRange(deadlines.Encode());
-            bytes.AddRange(((BaseType)metadata).Encode());
+            bytes.AddRange(metadata.Encode());
             bytes.AddRange(creation.Encode());
-            bytes.AddRange(((BaseType)market_type).Encode());
+            bytes.AddRange(market_type.Encode());
             // BaseOpt writes a one-byte presence flag, followed by the mechanism only when it is
             // present. "None" is therefore a single byte.
             bytes.AddRange(dispute_mechanism.Encode());
@@ -228,16 +228,16 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // This layout differs from create_market: base_asset precedes market_id, and there is
             // no creator_fee or creation field.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)base_asset).Encode());
+            bytes.AddRange(base_asset.Encode());
             // market_id here is a plain U128, not BaseCom, so it is always 16 fixed-width bytes
             // rather than compact. Passing the compact form used by the other calls would shift
             // every later field.
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             bytes.AddRange(oracle.Encode());
-            bytes.AddRange(((BaseType)period).Encode());
+            bytes.AddRange(period.Encode());
             bytes.AddRange(deadlines.Encode());
-            bytes.AddRange(((BaseType)metadata).Encode());
-            bytes.AddRange(((BaseType)market_type).Encode());
+            bytes.AddRange(metadata.Encode());
+            bytes.AddRange(market_type.Encode());
             // Same optional encoding as in create_market: a flag byte, then the value if present.
             bytes.AddRange(dispute_mechanism.Encode());
             bytes.AddRange(scoring_rule.Encode());
@@ -256,7 +256,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Takes only the compact id. The winning outcome is read on chain, not supplied.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 12.
             return new Method(57, "PredictionMarkets", 12, "redeem_shares", bytes.ToArray());
         }
@@ -274,7 +274,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Same layout as request_edit: compact id, then a length-prefixed reason. The limit
             // that applies here is MaxRejectReasonLen.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             bytes.AddRange(reject_reason.Encode());
             // Call index 13.
             return new Method(57, "PredictionMarkets", 13, "reject_market", bytes.ToArray());
@@ -300,8 +300,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // The id is compact. The outcome enum follows it, encoded as a variant tag then its
             // payload.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
-            bytes.AddRange(((BaseType)outcome).Encode());
+            bytes.AddRange(market_id.Encode());
+            bytes.AddRange(outcome.Encode());
             // Call index 14.
             return new Method(57, "PredictionMarkets", 14, "report", bytes.ToArray());
         }
@@ -325,8 +325,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Same argument layout as buy_complete_set; only the call index differs. The amount is
             // burned from each outcome and released as collateral.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
-            bytes.AddRange(((BaseType)amount).Encode());
+            bytes.AddRange(market_id.Encode());
+            bytes.AddRange(amount.Encode());
             // Call index 15.
             return new Method(57, "PredictionMarkets", 15, "sell_complete_set", bytes.ToArray());
         }
@@ -342,7 +342,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 16.
             return new Method(57, "PredictionMarkets", 16, "start_global_dispute", bytes.ToArray());
         }
@@ -379,21 +379,21 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Eleven fields, with no creation or scoring_rule, unlike create_market. amount,
             // spot_prices and swap_fee come after dispute_mechanism.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)base_asset).Encode());
+            bytes.AddRange(base_asset.Encode());
             bytes.AddRange(creator_fee.Encode());
             bytes.AddRange(oracle.Encode());
-            bytes.AddRange(((BaseType)period).Encode());
+            bytes.AddRange(period.Encode());
             bytes.AddRange(deadlines.Encode());
-            bytes.AddRange(((BaseType)metadata).Encode());
-            bytes.AddRange(((BaseType)market_type).Encode());
+            bytes.AddRange(metadata.Encode());
+            bytes.AddRange(market_type.Encode());
             bytes.AddRange(dispute_mechanism.Encode());
             // amount and swap_fee are compact, while creator_fee above is a fixed-width Perbill.
             // The two fees are encoded differently.
-            bytes.AddRange(((BaseType)amount).Encode());
+            bytes.AddRange(amount.Encode());
             // The vector gets a compact count prefix. Entry i is the price for asset i, so the
             // count is expected to match the number of outcomes.
             bytes.AddRange(spot_prices.Encode());
-            bytes.AddRange(((BaseType)swap_fee).Encode());
+            bytes.AddRange(swap_fee.Encode());
             // Call index 17.
             return new Method(57, "PredictionMarkets", 17, "create_market_and_deploy_pool", bytes.ToArray());
         }
@@ -409,7 +409,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent. The request bond, CloseEarlyRequestBond, is reserved on chain.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 18.
             return new Method(57, "PredictionMarkets", 18, "schedule_early_close", bytes.ToArray());
         }
@@ -428,7 +428,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent. CloseEarlyDisputeBond is reserved on chain.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 19.
             return new Method(57, "PredictionMarkets", 19, "dispute_early_close", bytes.ToArray());
         }
@@ -447,7 +447,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 20.
             return new Method(57, "PredictionMarkets", 20, "reject_early_close", bytes.ToArray());
         }
@@ -466,7 +466,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 21.
             return new Method(57, "PredictionMarkets", 21, "close_trusted_market", bytes.ToArray());
         }
@@ -486,7 +486,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Only the id is sent.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((BaseType)market_id).Encode());
+            bytes.AddRange(market_id.Encode());
             // Call index 22.
             return new Method(57, "PredictionMarkets", 22, "manually_close_market", bytes.ToArray());
         }

@@ -30,15 +30,15 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Arguments are appended in the pallet's declared order: currency, amount,
             // destination, weight limit. Reordering them corrupts the call.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(currency_id)).Encode());
+            bytes.AddRange(currency_id.Encode());
             // U128 encodes as sixteen fixed little-endian bytes, so an amount of 1 takes 01
             // followed by fifteen zero bytes.
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(amount)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
+            bytes.AddRange(amount.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
             // 126 is the XTokens pallet index and 0 the call index; both must match the runtime
             // metadata.
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 0, "transfer", bytes.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 0, "transfer", bytes.ToArray());
         }
         
         /// <summary>
@@ -52,10 +52,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             List<byte> bytes = new List<byte>();
             // A versioned asset encodes with a leading variant byte for its XCM version, so the
             // runtime has to accept the version chosen by the caller.
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(asset)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 1, "transfer_multiasset", bytes.ToArray());
+            bytes.AddRange(asset.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 1, "transfer_multiasset", bytes.ToArray());
         }
         
         /// <summary>
@@ -71,12 +71,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // The fee follows the amount directly; both are U128 and nothing but their position
             // tells them apart, so swapping them still encodes without error.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(currency_id)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(amount)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(fee)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 2, "transfer_with_fee", bytes.ToArray());
+            bytes.AddRange(currency_id.Encode());
+            bytes.AddRange(amount.Encode());
+            bytes.AddRange(fee.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 2, "transfer_with_fee", bytes.ToArray());
         }
         
         /// <summary>
@@ -90,11 +90,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Asset and fee share a type, so only their order separates them in the encoded call.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(asset)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(fee)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 3, "transfer_multiasset_with_fee", bytes.ToArray());
+            bytes.AddRange(asset.Encode());
+            bytes.AddRange(fee.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 3, "transfer_multiasset_with_fee", bytes.ToArray());
         }
         
         /// <summary>
@@ -109,13 +109,13 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // BaseVec writes a compact length prefix before the pairs, so three pairs begin with
             // the byte 0C.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(currencies)).Encode());
+            bytes.AddRange(currencies.Encode());
             // fee_item is an index into currencies and the runtime reads it as such; it is not
             // checked against the vector length here.
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(fee_item)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 4, "transfer_multicurrencies", bytes.ToArray());
+            bytes.AddRange(fee_item.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 4, "transfer_multicurrencies", bytes.ToArray());
         }
         
         /// <summary>
@@ -130,11 +130,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             List<byte> bytes = new List<byte>();
             // fee_item indexes into the assets list the same way it indexes currencies in
             // TransferMulticurrencies.
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(assets)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(fee_item)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(dest_weight_limit)).Encode());
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(126)), "XTokens", 5, "transfer_multiassets", bytes.ToArray());
+            bytes.AddRange(assets.Encode());
+            bytes.AddRange(fee_item.Encode());
+            bytes.AddRange(dest.Encode());
+            bytes.AddRange(dest_weight_limit.Encode());
+            return new Substrate.NetApi.Model.Extrinsics.Method(126, "XTokens", 5, "transfer_multiassets", bytes.ToArray());
         }
     }
 }

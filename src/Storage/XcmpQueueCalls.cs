@@ -27,12 +27,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // declares its parameters, so index must come before weight_limit; swapping them
             // yields bytes the runtime decodes as different values or rejects.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(index)).Encode());
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(weight_limit)).Encode());
+            bytes.AddRange(index.Encode());
+            bytes.AddRange(weight_limit.Encode());
             // 123 is the XcmpQueue pallet index in the runtime and 0 is the call index within the
             // pallet; both must match the chain's metadata or the extrinsic dispatches to a
             // different call.
-            return new Substrate.NetApi.Model.Extrinsics.Method(((byte)(123)), "XcmpQueue", 0, "service_overweight", bytes.ToArray());
+            return new Substrate.NetApi.Model.Extrinsics.Method(123, "XcmpQueue", 0, "service_overweight", bytes.ToArray());
         }
         
         /// <summary>
@@ -43,7 +43,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // This call takes no arguments, so the parameter bytes stay empty and only the pallet
             // and call indices identify it.
             List<byte> bytes = new List<byte>();
-            return new Method(((byte)(123)), "XcmpQueue", 1, "suspend_xcm_execution", bytes.ToArray());
+            return new Method(123, "XcmpQueue", 1, "suspend_xcm_execution", bytes.ToArray());
         }
         
         /// <summary>
@@ -53,7 +53,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // No arguments; call index 2 alone distinguishes resuming from suspending.
             List<byte> bytes = new List<byte>();
-            return new Method(((byte)(123)), "XcmpQueue", 2, "resume_xcm_execution", bytes.ToArray());
+            return new Method(123, "XcmpQueue", 2, "resume_xcm_execution", bytes.ToArray());
         }
         
         /// <summary>
@@ -65,8 +65,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // A U32 encodes as four fixed little-endian bytes, not compact, so the value 5 becomes
             // 05 00 00 00.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 3, "update_suspend_threshold", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 3, "update_suspend_threshold", bytes.ToArray());
         }
         
         /// <summary>
@@ -78,8 +78,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Same layout as the suspend threshold; only call index 4 tells the runtime which
             // threshold to set.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 4, "update_drop_threshold", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 4, "update_drop_threshold", bytes.ToArray());
         }
         
         /// <summary>
@@ -91,8 +91,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // Call index 5 selects the resume threshold; the argument encoding is the same as for
             // the other threshold updates.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 5, "update_resume_threshold", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 5, "update_resume_threshold", bytes.ToArray());
         }
         
         /// <summary>
@@ -104,8 +104,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             // The Weight argument carries its own encoding, so any change to the Weight type's
             // field order changes these bytes.
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 6, "update_threshold_weight", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 6, "update_threshold_weight", bytes.ToArray());
         }
         
         /// <summary>
@@ -115,8 +115,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static Method UpdateWeightRestrictDecay(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2.Weight @new)
         {
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 7, "update_weight_restrict_decay", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 7, "update_weight_restrict_decay", bytes.ToArray());
         }
         
         /// <summary>
@@ -126,8 +126,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static Method UpdateXcmpMaxIndividualWeight(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_weights.weight_v2.Weight @new)
         {
             List<byte> bytes = new List<byte>();
-            bytes.AddRange(((Substrate.NetApi.Model.Types.Base.BaseType)(@new)).Encode());
-            return new Method(((byte)(123)), "XcmpQueue", 8, "update_xcmp_max_individual_weight", bytes.ToArray());
+            bytes.AddRange(@new.Encode());
+            return new Method(123, "XcmpQueue", 8, "update_xcmp_max_individual_weight", bytes.ToArray());
         }
     }
 }

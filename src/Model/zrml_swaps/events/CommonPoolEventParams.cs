@@ -44,7 +44,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.events
             List<byte> result = new List<byte>();
             // The pool id comes before the account; events decoded with the other order would
             // misread both fields.
-            result.AddRange(((BaseType)(this.PoolId)).Encode());
+            result.AddRange(this.PoolId.Encode());
             result.AddRange(this.Who.Encode());
             return result.ToArray();
         }

@@ -51,9 +51,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Model.zrml_swaps.types.pool
             // different values.
             result.AddRange(this.Assets.Encode());
             result.AddRange(this.Status.Encode());
-            // U128 fields are cast to BaseType so the fixed sixteen-byte encoding is used.
-            result.AddRange(((BaseType)(this.SwapFee)).Encode());
-            result.AddRange(((BaseType)(this.TotalWeight)).Encode());
+            // U128 fields take their fixed sixteen-byte encoding.
+            result.AddRange(this.SwapFee.Encode());
+            result.AddRange(this.TotalWeight.Encode());
             result.AddRange(this.Weights.Encode());
             return result.ToArray();
         }
