@@ -28,19 +28,18 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetStakingExpectations(RangeT1 expectations)
         {
-            // 110 is this module's index in the runtime and becomes the first byte of the call.
-            // Every builder in this class repeats it, so if the runtime reorders its modules, all
-            // of them must change together.
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The payload is the plain concatenation of the SCALE-encoded arguments, with no field
             // names or separators. The runtime decodes it positionally, so the argument order must
             // match the call's declared parameter order exactly.
             bytes.AddRange(expectations.Encode());
+            // 110 is this module's index in the runtime and becomes the first byte of the call.
+            // Every builder in this class repeats it, so if the runtime reorders its modules, all
+            // of them must change together.
             // The third argument is the call index inside the module. It is positional, like the
             // module index, and must stay in step with the name next to it, since only the two
             // numbers identify the call on chain.
-            return new Method(idModule,"ParachainStaking", 0, "set_staking_expectations", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 0, "set_staking_expectations", bytes.ToArray());
         }
         
         /// <summary>
@@ -49,12 +48,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetInflation(RangeT2 schedule)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(schedule.Encode());
             // Call index 1 sits next to set_staking_expectations at 0. The indexes in this class
             // run 0 to 28 without gaps, which is the dispatch order the runtime expects.
-            return new Method(idModule,"ParachainStaking", 1, "set_inflation", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 1, "set_inflation", bytes.ToArray());
         }
         
         /// <summary>
@@ -63,12 +61,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetParachainBondAccount(AccountId32 new_)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // AccountId32 encodes as its raw 32 bytes with no length prefix, so the payload for
             // this call is always exactly 32 bytes.
             bytes.AddRange(new_.Encode());
-            return new Method(idModule,"ParachainStaking", 2, "set_parachain_bond_account", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 2, "set_parachain_bond_account", bytes.ToArray());
         }
         
         /// <summary>
@@ -77,13 +74,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetParachainBondReservePercent(Percent new_)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Percent encodes as a single byte, while Perbill in the collator commission call
             // encodes as four bytes. Passing one where the other is expected would shift the
             // decoding.
             bytes.AddRange(new_.Encode());
-            return new Method(idModule,"ParachainStaking", 3, "set_parachain_bond_reserve_percent", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 3, "set_parachain_bond_reserve_percent", bytes.ToArray());
         }
         
         /// <summary>
@@ -94,12 +90,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetTotalSelected(U32 new_)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(new_.Encode());
             // U32 arguments encode at a fixed four bytes, little-endian, not in compact form. The
             // runtime must declare this parameter as a plain u32 for the lengths to line up.
-            return new Method(idModule,"ParachainStaking", 4, "set_total_selected", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 4, "set_total_selected", bytes.ToArray());
         }
         
         /// <summary>
@@ -108,10 +103,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetCollatorCommission(Perbill new_)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(new_.Encode());
-            return new Method(idModule,"ParachainStaking", 5, "set_collator_commission", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 5, "set_collator_commission", bytes.ToArray());
         }
         
         /// <summary>
@@ -122,10 +116,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetBlocksPerRound(U32 new_)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(new_.Encode());
-            return new Method(idModule,"ParachainStaking", 6, "set_blocks_per_round", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 6, "set_blocks_per_round", bytes.ToArray());
         }
         
         /// <summary>
@@ -134,13 +127,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method JoinCandidates(U128 bond, U32 candidate_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(bond.Encode());
             // The bond comes first and the count second. A U128 always takes 16 bytes, so the
             // count starts at byte 16 of the payload.
             bytes.AddRange(candidate_count.Encode());
-            return new Method(idModule,"ParachainStaking", 7, "join_candidates", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 7, "join_candidates", bytes.ToArray());
         }
         
         /// <summary>
@@ -151,12 +143,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ScheduleLeaveCandidates(U32 candidate_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The count is sent to the runtime as supplied by the caller. This builder does not
             // check it against chain state.
             bytes.AddRange(candidate_count.Encode());
-            return new Method(idModule,"ParachainStaking", 8, "schedule_leave_candidates", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 8, "schedule_leave_candidates", bytes.ToArray());
         }
         
         /// <summary>
@@ -166,13 +157,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ExecuteLeaveCandidates(AccountId32 candidate, U32 candidate_delegation_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The candidate account precedes the delegation count. Swapping the two would make the
             // runtime read the count's bytes as part of an account.
             bytes.AddRange(candidate.Encode());
             bytes.AddRange(candidate_delegation_count.Encode());
-            return new Method(idModule,"ParachainStaking", 9, "execute_leave_candidates", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 9, "execute_leave_candidates", bytes.ToArray());
         }
         
         /// <summary>
@@ -182,10 +172,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method CancelLeaveCandidates(U32 candidate_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(candidate_count.Encode());
-            return new Method(idModule,"ParachainStaking", 10, "cancel_leave_candidates", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 10, "cancel_leave_candidates", bytes.ToArray());
         }
         
         /// <summary>
@@ -194,11 +183,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method GoOffline()
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // No arguments, so the payload is empty. The call is still identified by the module
             // and call index alone.
-            return new Method(idModule,"ParachainStaking", 11, "go_offline", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 11, "go_offline", bytes.ToArray());
         }
         
         /// <summary>
@@ -207,9 +195,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method GoOnline()
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
-            return new Method(idModule,"ParachainStaking", 12, "go_online", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 12, "go_online", bytes.ToArray());
         }
         
         /// <summary>
@@ -218,13 +205,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method CandidateBondMore(U128 more)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The amount is encoded as a 16-byte unsigned value. Negative or fractional amounts
             // cannot be expressed here, so any conversion from a display unit has to happen before
             // this call.
             bytes.AddRange(more.Encode());
-            return new Method(idModule,"ParachainStaking", 13, "candidate_bond_more", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 13, "candidate_bond_more", bytes.ToArray());
         }
         
         /// <summary>
@@ -233,10 +219,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ScheduleCandidateBondLess(U128 less)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(less.Encode());
-            return new Method(idModule,"ParachainStaking", 14, "schedule_candidate_bond_less", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 14, "schedule_candidate_bond_less", bytes.ToArray());
         }
         
         /// <summary>
@@ -245,10 +230,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ExecuteCandidateBondLess(AccountId32 candidate)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(candidate.Encode());
-            return new Method(idModule,"ParachainStaking", 15, "execute_candidate_bond_less", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 15, "execute_candidate_bond_less", bytes.ToArray());
         }
         
         /// <summary>
@@ -257,11 +241,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method CancelCandidateBondLess()
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // An empty payload. The runtime takes the candidate from the signer rather than from
             // an argument.
-            return new Method(idModule,"ParachainStaking", 16, "cancel_candidate_bond_less", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 16, "cancel_candidate_bond_less", bytes.ToArray());
         }
         
         /// <summary>
@@ -271,7 +254,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method Delegate(AccountId32 candidate, U128 amount, U32 candidate_delegation_count, U32 delegation_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Four fields in fixed order: account (32 bytes), amount (16), then two 4-byte counts.
             // That gives a payload of 56 bytes.
@@ -279,7 +261,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             bytes.AddRange(amount.Encode());
             bytes.AddRange(candidate_delegation_count.Encode());
             bytes.AddRange(delegation_count.Encode());
-            return new Method(idModule,"ParachainStaking", 17, "delegate", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 17, "delegate", bytes.ToArray());
         }
         
         /// <summary>
@@ -290,7 +272,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method DelegateWithAutoCompound(AccountId32 candidate, U128 amount, Percent auto_compound, U32 candidate_delegation_count, U32 candidate_auto_compounding_delegation_count, U32 delegation_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Six fields in order: account (32 bytes), amount (16), auto-compound percent (1),
             // then three 4-byte counts. That gives a payload of 61 bytes. The percent sits between
@@ -301,7 +282,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             bytes.AddRange(candidate_delegation_count.Encode());
             bytes.AddRange(candidate_auto_compounding_delegation_count.Encode());
             bytes.AddRange(delegation_count.Encode());
-            return new Method(idModule,"ParachainStaking", 18, "delegate_with_auto_compound", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 18, "delegate_with_auto_compound", bytes.ToArray());
         }
         
         /// <summary>
@@ -312,10 +293,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ScheduleLeaveDelegators()
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Empty payload; the delegator is the signer.
-            return new Method(idModule,"ParachainStaking", 19, "schedule_leave_delegators", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 19, "schedule_leave_delegators", bytes.ToArray());
         }
         
         /// <summary>
@@ -324,13 +304,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ExecuteLeaveDelegators(AccountId32 delegator, U32 delegation_count)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The delegator is passed explicitly here rather than taken from the signer, so the
             // signed account and the delegator need not be the same.
             bytes.AddRange(delegator.Encode());
             bytes.AddRange(delegation_count.Encode());
-            return new Method(idModule,"ParachainStaking", 20, "execute_leave_delegators", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 20, "execute_leave_delegators", bytes.ToArray());
         }
         
         /// <summary>
@@ -340,9 +319,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method CancelLeaveDelegators()
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
-            return new Method(idModule,"ParachainStaking", 21, "cancel_leave_delegators", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 21, "cancel_leave_delegators", bytes.ToArray());
         }
         
         /// <summary>
@@ -352,12 +330,11 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ScheduleRevokeDelegation(AccountId32 collator)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Only the collator account is encoded. The delegator is the signer, so one signer can
             // schedule at most one revoke per collator through this payload.
             bytes.AddRange(collator.Encode());
-            return new Method(idModule,"ParachainStaking", 22, "schedule_revoke_delegation", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 22, "schedule_revoke_delegation", bytes.ToArray());
         }
         
         /// <summary>
@@ -366,11 +343,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method DelegatorBondMore(AccountId32 candidate, U128 more)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(candidate.Encode());
             bytes.AddRange(more.Encode());
-            return new Method(idModule,"ParachainStaking", 23, "delegator_bond_more", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 23, "delegator_bond_more", bytes.ToArray());
         }
         
         /// <summary>
@@ -381,14 +357,13 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ScheduleDelegatorBondLess(AccountId32 candidate, U128 less)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // Same layout as delegator_bond_more (account, then 16-byte amount); only the call
             // index distinguishes them. Mixing up index 23 and index 24 would bond instead of
             // unbond.
             bytes.AddRange(candidate.Encode());
             bytes.AddRange(less.Encode());
-            return new Method(idModule,"ParachainStaking", 24, "schedule_delegator_bond_less", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 24, "schedule_delegator_bond_less", bytes.ToArray());
         }
         
         /// <summary>
@@ -397,13 +372,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method ExecuteDelegationRequest(AccountId32 delegator, AccountId32 candidate)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The delegator comes first and the candidate second. Both are 32-byte accounts of the
             // same type, so swapping them still decodes but targets a different delegation.
             bytes.AddRange(delegator.Encode());
             bytes.AddRange(candidate.Encode());
-            return new Method(idModule,"ParachainStaking", 25, "execute_delegation_request", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 25, "execute_delegation_request", bytes.ToArray());
         }
         
         /// <summary>
@@ -412,11 +386,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method CancelDelegationRequest(AccountId32 candidate)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // The delegator is taken from the signer; only the candidate is encoded.
             bytes.AddRange(candidate.Encode());
-            return new Method(idModule,"ParachainStaking", 26, "cancel_delegation_request", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 26, "cancel_delegation_request", bytes.ToArray());
         }
         
         /// <summary>
@@ -425,7 +398,6 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method SetAutoCompound(AccountId32 candidate, Percent value, U32 candidate_auto_compounding_delegation_count_hint, U32 delegation_count_hint)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             bytes.AddRange(candidate.Encode());
             // The percent is one byte. The two hint counts follow as fixed 4-byte values, giving a
@@ -433,7 +405,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             bytes.AddRange(value.Encode());
             bytes.AddRange(candidate_auto_compounding_delegation_count_hint.Encode());
             bytes.AddRange(delegation_count_hint.Encode());
-            return new Method(idModule,"ParachainStaking", 27, "set_auto_compound", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 27, "set_auto_compound", bytes.ToArray());
         }
         
         /// <summary>
@@ -442,13 +414,12 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static Method HotfixRemoveDelegationRequestsExitedCandidates(BaseVec<AccountId32> candidates)
         {
-            byte idModule = 110;
             List<byte> bytes = new System.Collections.Generic.List<byte>();
             // BaseVec encodes a compact length prefix followed by each 32-byte account. An empty
             // list still produces the prefix, so the call remains well-formed with zero
             // candidates.
             bytes.AddRange(candidates.Encode());
-            return new Method(idModule,"ParachainStaking", 28, "hotfix_remove_delegation_requests_exited_candidates", bytes.ToArray());
+            return new Method(110, "ParachainStaking", 28, "hotfix_remove_delegation_requests_exited_candidates", bytes.ToArray());
         }
     }
 }
