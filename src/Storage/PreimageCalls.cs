@@ -38,7 +38,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// - `hash`: The hash of the preimage to be removed from the store.
         /// - `len`: The length of the preimage of `hash`.
         /// </summary>
-        /// <param name="hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method UnnotePreimage(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 hash)
         {
             var parameters = new System.Collections.Generic.List<byte>();
@@ -57,7 +57,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// If the preimage requests has already been provided on-chain, we unreserve any deposit
         /// a user may have paid, and take the control of the preimage out of their hands.
         /// </summary>
-        /// <param name="hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method RequestPreimage(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 hash)
         {
             var parameters = new System.Collections.Generic.List<byte>();
@@ -71,7 +71,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Clear a previously made request for a preimage.
         /// NOTE: THIS MUST NOT BE CALLED ON `hash` MORE TIMES THAN `request_preimage`.
         /// </summary>
-        /// <param name="hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method UnrequestPreimage(Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 hash)
         {
             var parameters = new System.Collections.Generic.List<byte>();

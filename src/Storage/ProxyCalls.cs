@@ -25,9 +25,9 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
-        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
+        /// <param name="real">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="force_proxy_type">BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
+        /// <param name="call">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
         public static Substrate.NetApi.Model.Extrinsics.Method Proxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall call)
         {
             var parameters = new List<byte>();
@@ -53,8 +53,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="delegate">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="proxy_type">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
         public static Substrate.NetApi.Model.Extrinsics.Method AddProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
         {
@@ -76,8 +76,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="delegate">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="proxy_type">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
         public static Substrate.NetApi.Model.Extrinsics.Method RemoveProxy(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay)
         {
@@ -116,7 +116,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="proxy_type">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="delay">U64</param>
         /// <param name="index">U16</param>
         public static Substrate.NetApi.Model.Extrinsics.Method CreatePure(Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType proxy_type, Substrate.NetApi.Model.Types.Primitive.U64 delay, Substrate.NetApi.Model.Types.Primitive.U16 index)
@@ -140,8 +140,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// Weight is a function of the number of proxies the user has (P).
         /// # </weight>
         /// </summary>
-        /// <param name="spawner">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="proxy_type">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
+        /// <param name="spawner">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="proxy_type">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType</param>
         /// <param name="index">U16</param>
         /// <param name="height">BaseCom<U64></param>
         /// <param name="ext_index">BaseCom<U32></param>
@@ -164,8 +164,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> announce
         /// See [`Pallet::announce`].
         /// </summary>
-        /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="call_hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="real">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="call_hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method Announce(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 call_hash)
         {
             var parameters = new List<byte>();
@@ -180,8 +180,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> remove_announcement
         /// See [`Pallet::remove_announcement`].
         /// </summary>
-        /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="call_hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="real">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="call_hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method RemoveAnnouncement(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 call_hash)
         {
             var parameters = new List<byte>();
@@ -197,8 +197,8 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> reject_announcement
         /// See [`Pallet::reject_announcement`].
         /// </summary>
-        /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="call_hash">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
+        /// <param name="delegate">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="call_hash">Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256</param>
         public static Substrate.NetApi.Model.Extrinsics.Method RejectAnnouncement(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.primitive_types.H256 call_hash)
         {
             var parameters = new List<byte>();
@@ -214,10 +214,10 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// >> proxy_announced
         /// See [`Pallet::proxy_announced`].
         /// </summary>
-        /// <param name="delegate">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="real">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
-        /// <param name="force_proxy_type">BaseOpt<Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
-        /// <param name="call">Substrate.Zeitgeist.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
+        /// <param name="delegate">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="real">Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress</param>
+        /// <param name="force_proxy_type">BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType></param>
+        /// <param name="call">Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall</param>
         public static Substrate.NetApi.Model.Extrinsics.Method ProxyAnnounced(Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress @delegate, Substrate.Solvizo.NET.NetApiExt.Generated.Model.sp_runtime.multiaddress.EnumMultiAddress real, BaseOpt<Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_primitives.proxy_type.EnumProxyType> force_proxy_type, Substrate.Solvizo.NET.NetApiExt.Generated.Model.solvizo_runtime.EnumRuntimeCall call)
         {
             var parameters = new List<byte>();

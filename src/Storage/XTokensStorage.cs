@@ -21,7 +21,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         
         /// <summary>
         /// >Initializes a new instance of the 
-        ///<see cref="T:Substrate.Zeitgeist.NET.NetApiExt.Generated.Storage.XTokensStorage"/> class.
+        ///<see cref="T:Substrate.Solvizo.NET.NetApiExt.Generated.Storage.XTokensStorage"/> class.
         ///></summary>
         public XTokensStorage(SubstrateClientExt client)
         {
