@@ -85,8 +85,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // This zero-filled string is the encoded default returned when the account has no
             // stored entry; callers decoding it get an AccountInfo with every field zero.
-            string result = "0x000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
-            return result;
+            return "0x000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000000";
         }
         
         /// <summary>
@@ -119,8 +118,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // A single zero byte is the encoded default, even though a fixed-width U32 is four
             // bytes; EventCountDefault uses four.
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -151,8 +149,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Six zero bytes make up the default, one small zero-valued entry for each dispatch
             // class of PerDispatchClassT1.
-            string result = "0x000000000000";
-            return result;
+            return "0x000000000000";
         }
         
         /// <summary>
@@ -181,8 +178,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string AllExtrinsicsLenDefault()
         {
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -213,8 +209,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // A zero hash is the default for block numbers that have no stored entry, such as
             // numbers pruned beyond BlockHashCount.
-            string result = "0x0000000000000000000000000000000000000000000000000000000000000000";
-            return result;
+            return "0x0000000000000000000000000000000000000000000000000000000000000000";
         }
         
         /// <summary>
@@ -243,8 +238,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string ExtrinsicDataDefault()
         {
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -274,8 +268,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static string NumberDefault()
         {
             // Eight zero bytes are the fixed-width little-endian encoding of U64 zero.
-            string result = "0x0000000000000000";
-            return result;
+            return "0x0000000000000000";
         }
         
         /// <summary>
@@ -304,8 +297,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string ParentHashDefault()
         {
-            string result = "0x0000000000000000000000000000000000000000000000000000000000000000";
-            return result;
+            return "0x0000000000000000000000000000000000000000000000000000000000000000";
         }
         
         /// <summary>
@@ -334,8 +326,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string DigestDefault()
         {
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -369,8 +360,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static string EventsDefault()
         {
             // A 0x00 default decodes as an empty vector with a zero length prefix.
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -405,8 +395,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // Unlike ExtrinsicCountDefault and AllExtrinsicsLenDefault, this default is the full
             // four-byte U32 zero.
-            string result = "0x00000000";
-            return result;
+            return "0x00000000";
         }
         
         /// <summary>
@@ -446,8 +435,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string EventTopicsDefault()
         {
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -486,8 +474,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static string LastRuntimeUpgradeDefault()
         {
             // 0x00 encodes an absent optional, meaning no runtime upgrade has been recorded.
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -518,8 +505,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         public static string UpgradedToU32RefCountDefault()
         {
             // 0x00 decodes as false for Bool.
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -549,8 +535,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         /// </summary>
         public static string UpgradedToTripleRefCountDefault()
         {
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>
@@ -581,8 +566,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // 0x00 encodes an absent optional phase, which is what is read outside of block
             // execution.
-            string result = "0x00";
-            return result;
+            return "0x00";
         }
         
         /// <summary>

@@ -68,8 +68,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
             string parameters = VestingStorage.VestingParams(key);
             // The blockhash selects the state to read; the result is whatever the client returns
             // for an absent key.
-            var result = await this._client.GetStorageAsync<BoundedVecT12>(parameters, blockhash, token);
-            return result;
+            return await this._client.GetStorageAsync<BoundedVecT12>(parameters, blockhash, token);
         }
         
         /// <summary>
@@ -99,8 +98,7 @@ namespace Substrate.Solvizo.NET.NetApiExt.Generated.Storage
         {
             // The key depends only on the pallet and item names, so it is the same for every call.
             string parameters = VestingStorage.StorageVersionParams();
-            var result = await this._client.GetStorageAsync<EnumReleases>(parameters, blockhash, token);
-            return result;
+            return await this._client.GetStorageAsync<EnumReleases>(parameters, blockhash, token);
         }
     }
 }
